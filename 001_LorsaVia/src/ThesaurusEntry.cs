@@ -35,5 +35,12 @@ namespace LorsaVia
         }
     }
 
-
+    // Word types in the order the view lists their groups
+    public enum ThesaurusEntryType
+    {
+        Noun,
+        Verb,
+        Adjective,
+        Adverb
+    }
 }

@@ -44,5 +44,12 @@ namespace LorsaVia
         }
     }
 
-  
+    // Term kinds in the order the view lists them
+    public enum ThesaurusTermType
+    {
+        SimilarTerm,
+        RelatedTerm,
+        GenericTerm,
+        Antonym
+    }
 }

@@ -32,16 +32,16 @@ namespace MyNovel
         {
             switch (link)
             {
-                case LorsaVia.LinkClick.WelcomeCreateNewNovel:
+                case LorsaVia.LinkClick.CreateNewNovel:
                     // Reuses the button handler, which ignores its arguments.
                     this.createNewNovel_Click(null, null);
                     break;
 
-                case LorsaVia.LinkClick.WelcomeLookForRecentNovel:
+                case LorsaVia.LinkClick.BrowseForNovels:
                     Program.TheForm.BrowseForNovels();
                     break;
 
-                case LorsaVia.LinkClick.WelcomeGetServiceFates:
+                case LorsaVia.LinkClick.AccessServices:
                     // Opens the configured services address with the system's default handler.
                     System.Diagnostics.Process.Start(MyNovel.Properties.Settings.Default.ServicesPage);
                     break;

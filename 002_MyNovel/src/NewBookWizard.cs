@@ -227,7 +227,7 @@ namespace MyNovel
         }
 
         /// <summary>
-        /// NextPage goes through nextButton_Click so the same enabled check applies; WhatIsAConcept
+        /// NextPage goes through nextButton_Click so the same enabled check applies; NovelInspiration
         /// opens the configured inspiration page through the shell; other values are ignored.
         /// </summary>
         public void LinkClicked(LinkClick click)
@@ -240,7 +240,7 @@ namespace MyNovel
                 case LinkClick.NextPage:
                     nextButton_Click(null, null);
                     break;
-                case LinkClick.WhatIsAConcept:
+                case LinkClick.NovelInspiration:
                     Process.Start(Settings.Default.NovelInspirationPage);
                     break;
             }
