@@ -30,8 +30,8 @@ namespace MyNovel
                 foreach (Scriptset.ChapterRow ch in scriptset.Chapter.OrderBy(ch => ch.ChapterNumber))
                 {
                     chapters.Items.Add(new ChapterHolder(ch),
-                        _checked || (genuineChaptersOnly && ch.ChapterType == Scriptset.ChapterRow.ChapterTypeEnum.Normal) ||
-                            (checkFirst3Chapters && (ch.ChapterType != Scriptset.ChapterRow.ChapterTypeEnum.Normal || i++ < 3)));
+                        _checked || (genuineChaptersOnly && ch.ChapterType == (int)ChapterType.Chapter) ||
+                            (checkFirst3Chapters && (ch.ChapterType != (int)ChapterType.Chapter || i++ < 3)));
                 }
             }
         }

@@ -107,7 +107,7 @@ namespace MyNovel
 						item.Tag = chapter;
 						// Chapters of type PartOfTheStory get the chapter icon; every other
 						// chapter type gets the notes icon. UpdateChapter repeats the same rule.
-						item.SmallImage = chapter.ChapterType == (int)MyNovel.Chapter.ChapterTypeFlag.PartOfTheStory ? Properties.Resources.Chapter16 : Properties.Resources.Notes16;
+						item.SmallImage = chapter.ChapterType == (int)MyNovel.ChapterType.Chapter ? Properties.Resources.Chapter16 : Properties.Resources.Notes16;
 						DevExpress.XtraNavBar.NavBarItemLink itemLink = this.chaptersGroup.ItemLinks.Add(item);
 						if (selectLast)
 							itemLinkToSelect = itemLink;
@@ -254,7 +254,7 @@ namespace MyNovel
 				if (item.Tag == chapter)
 				{
 					item.Caption = chapter.Name;
-					item.SmallImage = chapter.ChapterType == (int)MyNovel.Chapter.ChapterTypeFlag.PartOfTheStory ? Properties.Resources.Chapter16 : Properties.Resources.Notes16;
+					item.SmallImage = chapter.ChapterType == (int)MyNovel.ChapterType.Chapter ? Properties.Resources.Chapter16 : Properties.Resources.Notes16;
 				}
 			}
 		}

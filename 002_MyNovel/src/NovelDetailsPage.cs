@@ -44,7 +44,7 @@ namespace MyNovel
             foreach (Scriptset.ChapterRow chapter in scriptset.Chapter.OrderBy(ch => { return ch.ChapterNumber; }))
             {
                 // Only scene chapters add to the total; every other chapter type is skipped.
-                if (chapter.ChapterType == (int)ChapterTypeEnum.Scene)
+                if (chapter.ChapterType == (int)ChapterType.Chapter)
                 {
                     int? words = null;
                     // A stored count that is null or zero counts as missing, so the chapter is

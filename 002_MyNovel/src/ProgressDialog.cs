@@ -50,7 +50,7 @@ namespace MyNovel
         // order.
         foreach (Scriptset.ChapterRow chapter in from ch in scriptset.Chapter orderby ch.ChapterNumber select ch)
         {
-          if (chapter.ChapterType == (int)Analyzer.ChapterType.Text)
+          if (chapter.ChapterType == (int)ChapterType.Chapter)
           {
             double? fre = null;
             double? fkra = null;

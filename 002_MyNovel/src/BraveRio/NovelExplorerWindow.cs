@@ -13,7 +13,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace BraveRio
+namespace MyNovel
 {
     public class NovelExplorerWindow : DevExpress.XtraEditors.XtraUserControl
     {
@@ -88,7 +88,7 @@ namespace BraveRio
                     Scriptset.ChapterRow chapterRow = explorer.CurrentNode.Tag as Scriptset.ChapterRow;
 
                     // .. and we're a book
-                    if (chapterRow.ChapterType == (int)Scriptset.ScriptTypes.Book)
+                    if (chapterRow.ChapterType == (int)ChapterType.Chapter)
                     {
                         // .. show summary form
                         ChapterSummary cs = new ChapterSummary(chapterRow);
@@ -156,7 +156,7 @@ namespace BraveRio
                         Scriptset.ChapterRow chapterRow = (explorer.CurrentNode.Tag as Shortcut).To as Scriptset.ChapterRow;
 
                         // .. and we're a book
-                        if (chapterRow.ChapterType == (int)Scriptset.ScriptTypes.Book)
+                        if (chapterRow.ChapterType == (int)ChapterType.Chapter)
                         {
                             // .. show summary form
                             ChapterSummary cs = new ChapterSummary(chapterRow);
@@ -244,11 +244,11 @@ namespace BraveRio
 
                                 // Any diagram type other than Diagram or FamilyTree is shown with
                                 // the corkboard icon.
-                                if(diag.DiagramType == (int)Scriptset.DiagramTypes.Diagram)
+                                if(diag.DiagramType == (int)DiagramCanvas.DiagramType.Diagram)
                                 {
                                     img = Properties.Resources.Diagram128;
                                 }
-                                else if (diag.DiagramType == (int)Scriptset.DiagramTypes.FamilyTree)
+                                else if (diag.DiagramType == (int)DiagramCanvas.DiagramType.FamilyTree)
                                 { 
                                     img = Properties.Resources.FamilyTree128;
                                 }
@@ -266,7 +266,7 @@ namespace BraveRio
 
                                 // Book chapters get the chapter icon, and every other chapter type
                                 // gets the notes icon.
-                                if (chapter.ChapterType == (int)Scriptset.ScriptTypes.Book)
+                                if (chapter.ChapterType == (int)ChapterType.Chapter)
                                 {
                                     img = Properties.Resources.Chapter128;
                                 }
@@ -275,7 +275,7 @@ namespace BraveRio
                                     img = Properties.Resources.Notes128;
                                 }
                             }
-                            else if (node.Tag is BraveRio.Folder)
+                            else if (node.Tag is Folder)
                             {
                                 // Folders have no row ID, so -1 only marks the node as one that
                                 // gets a card. The value itself is never stored.

@@ -1,4 +1,4 @@
-namespace BraveRio
+namespace MyNovel
 {
     using System;
 
@@ -425,10 +425,10 @@ namespace BraveRio
             [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             private System.Data.DataColumn columnOrder;
 
-            private AttributeTypeRowChangeEventHandler AttributeTypeRowChanged;
-            private AttributeTypeRowChangeEventHandler AttributeTypeRowChanging;
-            private AttributeTypeRowChangeEventHandler AttributeTypeRowDeleted;
-            private AttributeTypeRowChangeEventHandler AttributeTypeRowDeleting;
+            public event AttributeTypeRowChangeEventHandler AttributeTypeRowChanged;
+            public event AttributeTypeRowChangeEventHandler AttributeTypeRowChanging;
+            public event AttributeTypeRowChangeEventHandler AttributeTypeRowDeleted;
+            public event AttributeTypeRowChangeEventHandler AttributeTypeRowDeleting;
 
             [System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public AttributeTypeDataTable()
