@@ -19,7 +19,6 @@ using System.Windows.Media.Effects;
 
 using MyNovel.Properties;
 using LorsaVia;
-using MyNovel.NovelDataTableAdapters;
 
 namespace MyNovel
 {

@@ -708,7 +708,7 @@ namespace MyNovel
             }
         }
 
-        public string GetEntityPlanText(Scriptset.EntityRow entity, bool characterFormatting)
+        public string GetEntityPlanText(Scriptset.EntityRow entity, bool characterFormatting = false, bool showTitle = true)
         {
             // Builds an entity summary as RTF. characterFormatting also works as a detail switch.
             // When false, only the name header, chapter occurrences and description are written.
@@ -727,7 +727,7 @@ namespace MyNovel
                         AppendParagraph(printingBox, AppendSpecial(Resources.Sex + ": ", entity.Sex), true, characterFormatting);
                     }
                 }
-                else
+                else if (showTitle)
                 {
                     AppendHeader(printingBox, entity.Name, characterFormatting);
                 }

@@ -14,7 +14,6 @@ using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.Commands;
 using DevExpress.XtraRichEdit.UI;
 using DevExpress.XtraTreeList.Nodes;
-using MyNovel.Components.Classes;
 using MyNovel.Properties;
 using Point = System.Drawing.Point;
 

@@ -18,7 +18,6 @@ using Process = System.Diagnostics.Process;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using System.Runtime.Remoting.Lifetime;
-using MyNovel.Win32;
 
 namespace MyNovel
 {

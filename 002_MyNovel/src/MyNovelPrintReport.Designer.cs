@@ -42,7 +42,7 @@ namespace MyNovel
             // 
             this.chapterText.CanShrink = true;
             this.chapterText.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Rtf", null, "Chapters.Text", ""),
+            new DevExpress.XtraReports.UI.XRBinding("Rtf", null, "Sections.Text", ""),
             new DevExpress.XtraReports.UI.XRBinding("Bookmark", null, "Sections.Bookmark", "")});
             this.chapterText.Location = new System.Drawing.Point(0, 0);
             this.chapterText.Name = "chapterText";
@@ -70,7 +70,7 @@ namespace MyNovel
             // 
             this.chapterTitle.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.chapterTitle.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Chapters.Title", "")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Sections.Title", "")});
             this.chapterTitle.Location = new System.Drawing.Point(0, 0);
             this.chapterTitle.Name = "chapterTitle";
             this.chapterTitle.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -106,7 +106,7 @@ namespace MyNovel
             this.PageHeader,
             this.PageFooter});
             this.Bookmark = "Novel";
-            this.DataMember = "Chapters";
+            this.DataMember = "Sections";
             this.DataSource = this.novelPrintData;
             this.Version = "9.2";
             ((System.ComponentModel.ISupportInitialize)(this.chapterText)).EndInit();
