@@ -35,12 +35,10 @@ namespace MyNovel
                     return Encoding.UTF8.GetString(decryptor.TransformFinalBlock(data, 0, data.Length));
                 }
             }
-            catch (FormatException)
+            catch (Exception ex) when (ex is FormatException || ex is CryptographicException || ex is ArgumentException)
             {
-                return string.Empty;
-            }
-            catch (CryptographicException)
-            {
+                // Not Base64, not whole cipher blocks (Mono reports these as an argument error), or
+                // padding that does not check out under this key.
                 return string.Empty;
             }
         }

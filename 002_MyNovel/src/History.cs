@@ -16,9 +16,10 @@ namespace MyNovel
         private const int MaxEntries = 9;
 
         /// <summary>
-        /// The stored file names, most recent first; empty when nothing was stored.
+        /// The stored file names, most recent first; empty when nothing was stored. An enumerable
+        /// rather than an array, so Reverse() yields the names in reverse.
         /// </summary>
-        public static string[] HistoryList
+        public static IEnumerable<string> HistoryList
         {
             get
             {
@@ -33,7 +34,7 @@ namespace MyNovel
                         if (!string.IsNullOrEmpty(filename))
                             list.Add(filename);
                     }
-                    return list.ToArray();
+                    return list;
                 }
             }
         }
