@@ -175,3 +175,10 @@ namespace DevExpress.XtraEditors.Controls
 
     public delegate void ItemCheckEventHandler(object sender, ItemCheckEventArgs e);
 }
+
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    internal class Placeholder
+    {
+    }
+}

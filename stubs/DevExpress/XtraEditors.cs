@@ -404,4 +404,525 @@ namespace DevExpress.XtraEditors
             set { Checked = value is bool && (bool)value; }
         }
     }
+
+    /// <summary>A drop-down list; EditValue is the chosen item, or the typed text.</summary>
+    public class ComboBoxEdit : ComboBox
+    {
+        private readonly RepositoryItemComboBox properties;
+        private object editValue;
+        private bool filling;
+
+        public event EventHandler EditValueChanged;
+
+        public ComboBoxEdit()
+        {
+            properties = (RepositoryItemComboBox)CreateProperties();
+            properties.Changed += (sender, e) => ApplyProperties();
+        }
+
+        public RepositoryItemComboBox Properties { get { return properties; } }
+
+        public object EditValue
+        {
+            get { return editValue; }
+            set
+            {
+                ShowValue(value);
+                SetEditValue(value);
+            }
+        }
+
+        internal virtual RepositoryItem CreateProperties()
+        {
+            return new RepositoryItemComboBox();
+        }
+
+        internal virtual IList ListItems { get { return properties.Items; } }
+
+        internal virtual object ValueOf(object item)
+        {
+            return item;
+        }
+
+        internal virtual void ApplyProperties()
+        {
+            Enabled = !properties.ReadOnly;
+            DropDownStyle = properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+            filling = true;
+            try
+            {
+                Items.Clear();
+                foreach (object item in ListItems)
+                {
+                    Items.Add(item);
+                }
+                ShowValue(editValue);
+            }
+            finally
+            {
+                filling = false;
+            }
+        }
+
+        private void ShowValue(object value)
+        {
+            bool wasFilling = filling;
+            filling = true;
+            try
+            {
+                int index = -1;
+                for (int i = 0; i < Items.Count && index < 0; i++)
+                {
+                    if (Equals(ValueOf(Items[i]), value))
+                    {
+                        index = i;
+                    }
+                }
+                SelectedIndex = index;
+                if (index < 0 && DropDownStyle != ComboBoxStyle.DropDownList)
+                {
+                    Text = value == null ? string.Empty : value.ToString();
+                }
+            }
+            finally
+            {
+                filling = wasFilling;
+            }
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            if (!filling && SelectedIndex >= 0)
+            {
+                SetEditValue(ValueOf(SelectedItem));
+            }
+            base.OnSelectedIndexChanged(e);
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            if (!filling && SelectedIndex < 0 && DropDownStyle != ComboBoxStyle.DropDownList)
+            {
+                SetEditValue(Text);
+            }
+        }
+
+        private void SetEditValue(object value)
+        {
+            if (Equals(editValue, value))
+            {
+                return;
+            }
+            editValue = value;
+            if (EditValueChanged != null)
+            {
+                EditValueChanged(this, EventArgs.Empty);
+            }
+        }
+    }
+
+    /// <summary>A drop-down list of captioned values with images.</summary>
+    public class ImageComboBoxEdit : ComboBoxEdit
+    {
+        public ImageComboBoxEdit()
+        {
+            DrawMode = DrawMode.OwnerDrawFixed;
+        }
+
+        public new RepositoryItemImageComboBox Properties { get { return (RepositoryItemImageComboBox)base.Properties; } }
+
+        internal override RepositoryItem CreateProperties()
+        {
+            return new RepositoryItemImageComboBox();
+        }
+
+        internal override IList ListItems { get { return Properties.Items; } }
+
+        internal override object ValueOf(object item)
+        {
+            return ((ImageComboBoxItem)item).Value;
+        }
+
+        internal override void ApplyProperties()
+        {
+            base.ApplyProperties();
+            DropDownStyle = ComboBoxStyle.DropDownList;
+        }
+
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0)
+            {
+                ImageComboBoxItem item = (ImageComboBoxItem)Items[e.Index];
+                int x = e.Bounds.X + 2;
+                ImageList images = Properties.SmallImages;
+                if (images != null && item.ImageIndex >= 0 && item.ImageIndex < images.Images.Count)
+                {
+                    e.Graphics.DrawImage(images.Images[item.ImageIndex], x, e.Bounds.Y + (e.Bounds.Height - images.ImageSize.Height) / 2);
+                    x += images.ImageSize.Width + 4;
+                }
+                TextRenderer.DrawText(e.Graphics, item.ToString(), e.Font, new Rectangle(x, e.Bounds.Y, e.Bounds.Right - x, e.Bounds.Height), e.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+            }
+            e.DrawFocusRectangle();
+        }
+    }
+
+    /// <summary>A drop-down list of the installed font names.</summary>
+    public class FontEdit : ComboBoxEdit
+    {
+        public FontEdit()
+        {
+            foreach (FontFamily family in FontFamily.Families)
+            {
+                Properties.Items.Add(family.Name);
+            }
+        }
+
+        public new RepositoryItemFontEdit Properties { get { return (RepositoryItemFontEdit)base.Properties; } }
+
+        internal override RepositoryItem CreateProperties()
+        {
+            return new RepositoryItemFontEdit();
+        }
+    }
+
+    /// <summary>A date picker; an unticked date is a null EditValue.</summary>
+    public class DateEdit : DateTimePicker
+    {
+        private readonly RepositoryItemDateEdit properties = new RepositoryItemDateEdit();
+        private bool showingValue;
+
+        public event EventHandler EditValueChanged;
+
+        public DateEdit()
+        {
+            ShowCheckBox = true;
+            Format = DateTimePickerFormat.Short;
+            properties.Changed += (sender, e) => Enabled = !properties.ReadOnly;
+        }
+
+        public RepositoryItemDateEdit Properties { get { return properties; } }
+
+        public object EditValue
+        {
+            get { return Checked ? (object)Value : null; }
+            set
+            {
+                showingValue = true;
+                try
+                {
+                    if (value is DateTime)
+                    {
+                        DateTime date = (DateTime)value;
+                        Value = date < MinDate ? MinDate : date > MaxDate ? MaxDate : date;
+                        Checked = true;
+                    }
+                    else
+                    {
+                        Checked = false;
+                    }
+                }
+                finally
+                {
+                    showingValue = false;
+                }
+                OnEditValueChanged();
+            }
+        }
+
+        /// <summary>The date, or DateTime.MinValue when there is none.</summary>
+        public DateTime DateTime
+        {
+            get { return Checked ? Value : DateTime.MinValue; }
+            set { EditValue = value; }
+        }
+
+        protected override void OnValueChanged(EventArgs e)
+        {
+            base.OnValueChanged(e);
+            if (!showingValue)
+            {
+                OnEditValueChanged();
+            }
+        }
+
+        private void OnEditValueChanged()
+        {
+            if (EditValueChanged != null)
+            {
+                EditValueChanged(this, EventArgs.Empty);
+            }
+        }
+    }
+
+    /// <summary>A number box whose EditValue is a decimal.</summary>
+    public class SpinEdit : NumericUpDown
+    {
+        private readonly RepositoryItemSpinEdit properties = new RepositoryItemSpinEdit();
+
+        public event EventHandler EditValueChanged;
+
+        public SpinEdit()
+        {
+            Minimum = decimal.MinValue;
+            Maximum = decimal.MaxValue;
+            properties.Changed += (sender, e) => ApplyProperties();
+        }
+
+        public RepositoryItemSpinEdit Properties { get { return properties; } }
+
+        public object EditValue
+        {
+            get { return Value; }
+            set
+            {
+                decimal number = value == null ? 0M : Convert.ToDecimal(value, CultureInfo.CurrentCulture);
+                Value = Math.Max(Minimum, Math.Min(Maximum, number));
+            }
+        }
+
+        private void ApplyProperties()
+        {
+            ReadOnly = properties.ReadOnly;
+            Increment = properties.Increment;
+            DecimalPlaces = (decimal.GetBits(properties.Increment)[3] >> 16) & 0xFF;
+            if (properties.MaxValue != 0M)
+            {
+                Minimum = 0M;
+                Maximum = properties.MaxValue;
+            }
+        }
+
+        protected override void OnValueChanged(EventArgs e)
+        {
+            base.OnValueChanged(e);
+            if (EditValueChanged != null)
+            {
+                EditValueChanged(this, EventArgs.Empty);
+            }
+        }
+    }
+
+    /// <summary>A group of radio buttons, one per item; EditValue is the chosen item's value.</summary>
+    public class RadioGroup : Panel
+    {
+        private readonly RepositoryItemRadioGroup properties = new RepositoryItemRadioGroup();
+        private int selectedIndex = -1;
+        private bool filling;
+
+        public event EventHandler SelectedIndexChanged;
+        public event EventHandler EditValueChanged;
+
+        public RadioGroup()
+        {
+            properties.Changed += (sender, e) => ApplyProperties();
+        }
+
+        public RepositoryItemRadioGroup Properties { get { return properties; } }
+
+        public int SelectedIndex
+        {
+            get { return selectedIndex; }
+            set
+            {
+                if (value < -1 || value >= properties.Items.Count)
+                {
+                    value = -1;
+                }
+                if (selectedIndex == value)
+                {
+                    return;
+                }
+                selectedIndex = value;
+                filling = true;
+                try
+                {
+                    for (int i = 0; i < Controls.Count; i++)
+                    {
+                        ((RadioButton)Controls[i]).Checked = i == value;
+                    }
+                }
+                finally
+                {
+                    filling = false;
+                }
+                if (SelectedIndexChanged != null)
+                {
+                    SelectedIndexChanged(this, EventArgs.Empty);
+                }
+                if (EditValueChanged != null)
+                {
+                    EditValueChanged(this, EventArgs.Empty);
+                }
+            }
+        }
+
+        public object EditValue
+        {
+            get { return selectedIndex >= 0 ? properties.Items[selectedIndex].Value : null; }
+            set
+            {
+                int index = -1;
+                for (int i = 0; i < properties.Items.Count && index < 0; i++)
+                {
+                    if (Equals(properties.Items[i].Value, value))
+                    {
+                        index = i;
+                    }
+                }
+                SelectedIndex = index;
+            }
+        }
+
+        private void ApplyProperties()
+        {
+            Enabled = !properties.ReadOnly;
+            SuspendLayout();
+            while (Controls.Count > 0)
+            {
+                Controls[0].Dispose();
+            }
+            int count = properties.Items.Count;
+            for (int i = 0; i < count; i++)
+            {
+                int index = i;
+                RadioButton button = new RadioButton { Text = properties.Items[i].Description, AutoSize = false, Checked = i == selectedIndex };
+                button.CheckedChanged += (sender, e) =>
+                {
+                    if (!filling && button.Checked)
+                    {
+                        SelectedIndex = index;
+                    }
+                };
+                Controls.Add(button);
+            }
+            if (selectedIndex >= count)
+            {
+                SelectedIndex = -1;
+            }
+            ResumeLayout();
+            LayoutButtons();
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            LayoutButtons();
+        }
+
+        /// <summary>One column when the items fit in height, otherwise one row.</summary>
+        private void LayoutButtons()
+        {
+            int count = Controls.Count;
+            if (count == 0)
+            {
+                return;
+            }
+            bool column = ClientSize.Height / count >= Font.Height + 4;
+            for (int i = 0; i < count; i++)
+            {
+                Controls[i].Bounds = column
+                    ? new Rectangle(2, i * ClientSize.Height / count, ClientSize.Width - 4, ClientSize.Height / count)
+                    : new Rectangle(i * ClientSize.Width / count, 0, ClientSize.Width / count, ClientSize.Height);
+            }
+        }
+    }
+
+    /// <summary>A list box.</summary>
+    public class ListBoxControl : ListBox, ISupportInitialize
+    {
+        public int ItemCount { get { return Items.Count; } }
+
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
+    }
+
+    /// <summary>The items of a checked list box, each a CheckedListBoxItem.</summary>
+    public class CheckedListBoxItemCollection
+    {
+        private readonly CheckedListBoxControl owner;
+
+        internal CheckedListBoxItemCollection(CheckedListBoxControl owner)
+        {
+            this.owner = owner;
+        }
+
+        public int Count { get { return owner.BaseItems.Count; } }
+
+        public CheckedListBoxItem this[int index] { get { return (CheckedListBoxItem)owner.BaseItems[index]; } }
+
+        public int Add(object value)
+        {
+            return Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value, null, CheckState.Unchecked, true));
+        }
+
+        public int Add(object value, bool isChecked)
+        {
+            return Add(new CheckedListBoxItem(value, null, isChecked ? CheckState.Checked : CheckState.Unchecked, true));
+        }
+
+        public int Add(object value, string description, CheckState checkState, bool enabled)
+        {
+            return Add(new CheckedListBoxItem(value, description, checkState, enabled));
+        }
+
+        private int Add(CheckedListBoxItem item)
+        {
+            return owner.BaseItems.Add(item, item.CheckState);
+        }
+
+        public void Clear()
+        {
+            owner.BaseItems.Clear();
+        }
+    }
+
+    /// <summary>A checked list box whose items keep their own check state and may be disabled.</summary>
+    public class CheckedListBoxControl : CheckedListBox, ISupportInitialize
+    {
+        private readonly CheckedListBoxItemCollection items;
+
+        public new event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
+
+        public CheckedListBoxControl()
+        {
+            items = new CheckedListBoxItemCollection(this);
+            CheckOnClick = true;
+        }
+
+        public new CheckedListBoxItemCollection Items { get { return items; } }
+
+        internal ObjectCollection BaseItems { get { return base.Items; } }
+
+        protected override void OnItemCheck(System.Windows.Forms.ItemCheckEventArgs ice)
+        {
+            CheckedListBoxItem item = (CheckedListBoxItem)base.Items[ice.Index];
+            if (!item.Enabled)
+            {
+                ice.NewValue = ice.CurrentValue;
+                return;
+            }
+            item.CheckState = ice.NewValue;
+            base.OnItemCheck(ice);
+            if (ItemCheck != null)
+            {
+                ItemCheck(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(ice.Index, ice.NewValue));
+            }
+        }
+
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
+    }
 }
