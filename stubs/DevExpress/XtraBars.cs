@@ -515,7 +515,7 @@ namespace DevExpress.XtraBars
     public class Bar : Component
     {
         private readonly BarItemLinkCollection itemLinks = new BarItemLinkCollection();
-        private readonly ToolStrip strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top };
+        private readonly ToolStrip strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = System.Windows.Forms.DockStyle.Top };
 
         public Bar()
         {
@@ -547,7 +547,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>The area at one side of the form that holds the bars docked there.</summary>
-    public class BarDockControl : Control
+    public class BarDockControl : Panel
     {
         public BarDockControl()
         {
@@ -752,6 +752,7 @@ namespace DevExpress.XtraBars
     {
         public PopupControlContainer() { }
         public PopupControlContainer(IContainer container) { container.Add(this); }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public RibbonControl Ribbon { get; set; }
     }
 }
