@@ -6,6 +6,7 @@
  */
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
@@ -391,7 +392,10 @@ namespace DevExpress.XtraEditors
         {
             properties.Changed += (sender, e) =>
             {
-                Text = properties.Caption;
+                if (properties.Caption != null)
+                {
+                    Text = properties.Caption;
+                }
                 AutoCheck = !properties.ReadOnly;
             };
         }
@@ -574,10 +578,12 @@ namespace DevExpress.XtraEditors
     {
         public FontEdit()
         {
+            List<object> names = new List<object>();
             foreach (FontFamily family in FontFamily.Families)
             {
-                Properties.Items.Add(family.Name);
+                names.Add(family.Name);
             }
+            Properties.Items.AddRange(names);
         }
 
         public new RepositoryItemFontEdit Properties { get { return (RepositoryItemFontEdit)base.Properties; } }
