@@ -69,11 +69,13 @@ namespace DevExpress.XtraTab
         public void Remove(XtraTabPage page)
         {
             owner.BasePages.Remove(page);
+            owner.OnSelectedPageChanged();
         }
 
         public void Clear()
         {
             owner.BasePages.Clear();
+            owner.OnSelectedPageChanged();
         }
 
         public IEnumerator<XtraTabPage> GetEnumerator()
@@ -124,13 +126,18 @@ namespace DevExpress.XtraTab
                     return;
                 }
                 SelectedTab = value;
+                OnSelectedPageChanged();
             }
         }
 
         public int SelectedTabPageIndex
         {
             get { return SelectedIndex; }
-            set { SelectedIndex = value; }
+            set
+            {
+                SelectedIndex = value;
+                OnSelectedPageChanged();
+            }
         }
 
         /// <summary>False hides the headers: the pages then fill the whole control.</summary>
@@ -182,26 +189,24 @@ namespace DevExpress.XtraTab
             {
                 SelectedTab = pendingPage;
                 pendingPage = null;
+                OnSelectedPageChanged();
             }
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
+            OnSelectedPageChanged();
+        }
+
+        /// <summary>Raises SelectedPageChanged once per change, also before the control has a handle.</summary>
+        internal void OnSelectedPageChanged()
+        {
             XtraTabPage previous = shownPage;
             shownPage = SelectedTabPage;
             if (previous != shownPage && SelectedPageChanged != null)
             {
                 SelectedPageChanged(this, new TabPageChangedEventArgs(previous, shownPage));
-            }
-        }
-
-        protected override void OnControlRemoved(ControlEventArgs e)
-        {
-            base.OnControlRemoved(e);
-            if (base.TabPages.Count == 0 && shownPage != null)
-            {
-                OnSelectedIndexChanged(EventArgs.Empty);
             }
         }
 
