@@ -15,6 +15,7 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars
@@ -259,7 +260,7 @@ namespace DevExpress.XtraBars
             item.Image = Glyph;
             item.Enabled = Enabled;
             item.Available = Visibility != BarItemVisibility.Never && Visibility != BarItemVisibility.OnlyInCustomizing;
-            item.ToolTipText = Hint;
+            item.ToolTipText = SuperTip != null ? SuperTip.ToString() : Hint;
         }
 
         protected void Refresh()
@@ -445,7 +446,7 @@ namespace DevExpress.XtraBars
             if (Edit is RepositoryItemZoomTrackBar)
             {
                 TrackBar bar = new TrackBar { Minimum = 10, Maximum = Math.Max(10, ((RepositoryItemZoomTrackBar)Edit).Maximum), TickStyle = TickStyle.None, AutoSize = false, Height = 22 };
-                bar.ValueChanged += (s, e) => EditValue = bar.Value;
+                bar.ValueChanged += (s, e) => ChangeValue(bar.Value);
                 item = new ToolStripControlHost(bar);
             }
             else if (Edit is RepositoryItemProgressBar)
@@ -453,13 +454,15 @@ namespace DevExpress.XtraBars
             else if (Edit is RepositoryItemComboBox)
             {
                 ToolStripComboBox box = new ToolStripComboBox();
-                box.TextChanged += (s, e) => EditValue = box.Text;
+                foreach (object entry in ((RepositoryItemComboBox)Edit).Items)
+                    box.Items.Add(entry);
+                box.TextChanged += (s, e) => ChangeValue(box.Text);
                 item = box;
             }
             else
             {
                 ToolStripTextBox box = new ToolStripTextBox();
-                box.TextChanged += (s, e) => EditValue = box.Text;
+                box.TextChanged += (s, e) => ChangeValue(box.Text);
                 item = box;
             }
             if (Width > 0)
@@ -468,6 +471,17 @@ namespace DevExpress.XtraBars
                 item.Width = Width;
             }
             return item;
+        }
+
+        /// <summary>Takes a value typed or slid into an editor unless EditValueChanging cancels it.</summary>
+        private void ChangeValue(object value)
+        {
+            if (Equals(value, editValue))
+                return;
+            if (Edit == null || Edit.RaiseEditValueChanging(new ChangingEventArgs(editValue, value)))
+                EditValue = value;
+            else
+                Refresh();
         }
 
         protected override void Apply(ToolStripItem item)
