@@ -119,6 +119,8 @@ namespace DevExpress.XtraBars.Ribbon
 
         internal void UpdateStrip()
         {
+            if (Ribbon != null && Ribbon.Initializing)
+                return;
             BarLinks.Clear(strip.Items);
             List<BarItemLink> links = new List<BarItemLink>();
             foreach (RibbonPageGroup group in Groups)
@@ -309,8 +311,16 @@ namespace DevExpress.XtraBars.Ribbon
             };
         }
 
-        void ISupportInitialize.BeginInit() { }
-        void ISupportInitialize.EndInit() { ForceInitialize(); }
+        /// <summary>Set between BeginInit and EndInit, while pages are not built.</summary>
+        internal bool Initializing { get; private set; }
+
+        void ISupportInitialize.BeginInit() { Initializing = true; }
+
+        void ISupportInitialize.EndInit()
+        {
+            Initializing = false;
+            ForceInitialize();
+        }
     }
 
     /// <summary>The application button's menu: its links, then the right and bottom panes.</summary>

@@ -576,7 +576,28 @@ namespace DevExpress.XtraBars
 
     public class BarDockControlsCollection : List<BarDockControl> { }
 
-    public class BarManagerItemsCollection : List<BarItem> { }
+    /// <summary>The items of a bar manager; each added item gets the manager as its Manager.</summary>
+    public class BarManagerItemsCollection : List<BarItem>
+    {
+        private readonly BarManager manager;
+
+        internal BarManagerItemsCollection(BarManager manager)
+        {
+            this.manager = manager;
+        }
+
+        public new void Add(BarItem item)
+        {
+            item.Manager = manager;
+            base.Add(item);
+        }
+
+        public new void AddRange(IEnumerable<BarItem> items)
+        {
+            foreach (BarItem item in items)
+                Add(item);
+        }
+    }
 
     public class BarManagerProperties
     {
@@ -606,7 +627,7 @@ namespace DevExpress.XtraBars
         {
             Bars = new Bars();
             DockControls = new BarDockControlsCollection();
-            Items = new BarManagerItemsCollection();
+            Items = new BarManagerItemsCollection(this);
             RepositoryItems = new RepositoryItemCollection();
         }
 
