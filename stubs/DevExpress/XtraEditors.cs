@@ -716,6 +716,7 @@ namespace DevExpress.XtraEditors
     {
         private readonly RepositoryItemRadioGroup properties = new RepositoryItemRadioGroup();
         private int selectedIndex = -1;
+        private object editValue;
         private bool filling;
 
         public event EventHandler SelectedIndexChanged;
@@ -737,37 +738,14 @@ namespace DevExpress.XtraEditors
                 {
                     value = -1;
                 }
-                if (selectedIndex == value)
-                {
-                    return;
-                }
-                selectedIndex = value;
-                filling = true;
-                try
-                {
-                    for (int i = 0; i < Controls.Count; i++)
-                    {
-                        ((RadioButton)Controls[i]).Checked = i == value;
-                    }
-                }
-                finally
-                {
-                    filling = false;
-                }
-                if (SelectedIndexChanged != null)
-                {
-                    SelectedIndexChanged(this, EventArgs.Empty);
-                }
-                if (EditValueChanged != null)
-                {
-                    EditValueChanged(this, EventArgs.Empty);
-                }
+                Select(value, value >= 0 ? properties.Items[value].Value : null);
             }
         }
 
+        /// <summary>The value; one that no item has is kept with no item chosen.</summary>
         public object EditValue
         {
-            get { return selectedIndex >= 0 ? properties.Items[selectedIndex].Value : null; }
+            get { return editValue; }
             set
             {
                 int index = -1;
@@ -778,7 +756,35 @@ namespace DevExpress.XtraEditors
                         index = i;
                     }
                 }
-                SelectedIndex = index;
+                Select(index, value);
+            }
+        }
+
+        private void Select(int index, object value)
+        {
+            bool indexChanged = selectedIndex != index;
+            bool valueChanged = !Equals(editValue, value);
+            selectedIndex = index;
+            editValue = value;
+            filling = true;
+            try
+            {
+                for (int i = 0; i < Controls.Count; i++)
+                {
+                    ((RadioButton)Controls[i]).Checked = i == index;
+                }
+            }
+            finally
+            {
+                filling = false;
+            }
+            if (indexChanged && SelectedIndexChanged != null)
+            {
+                SelectedIndexChanged(this, EventArgs.Empty);
+            }
+            if (valueChanged && EditValueChanged != null)
+            {
+                EditValueChanged(this, EventArgs.Empty);
             }
         }
 
@@ -804,11 +810,8 @@ namespace DevExpress.XtraEditors
                 };
                 Controls.Add(button);
             }
-            if (selectedIndex >= count)
-            {
-                SelectedIndex = -1;
-            }
             ResumeLayout();
+            EditValue = editValue;
             LayoutButtons();
         }
 
