@@ -1,3 +1,4 @@
+using DevExpress.XtraPrinting.Preview;
 namespace MyNovel
 {
 	partial class ClassicNovelExplorer

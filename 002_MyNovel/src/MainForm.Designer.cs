@@ -21,6 +21,7 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraBars.Customization;
 using DevExpress.XtraPrinting.Preview;
+using PrintRibbonControllerResources = DevExpress.XtraPrinting.Preview.PrintRibbonControllerResources;
 using DevExpress.XtraRichEdit.Services.Implementation;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraBars.Docking;

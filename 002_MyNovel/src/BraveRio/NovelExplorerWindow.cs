@@ -12,6 +12,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraPrinting.Preview;
 
 namespace BraveRio
 {
