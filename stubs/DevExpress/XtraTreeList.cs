@@ -109,6 +109,7 @@ namespace DevExpress.XtraTreeList
     {
         private TreeListNode lastFocused;
         private BorderStyles borderStyle;
+        private bool moving;
 
         public TreeList()
         {
@@ -148,7 +149,7 @@ namespace DevExpress.XtraTreeList
 
         public TreeListNode FocusedNode
         {
-            get { return SelectedNode == null ? null : SelectedNode.Tag as TreeListNode; }
+            get { return SelectedNode == null || SelectedNode.TreeView != this ? null : SelectedNode.Tag as TreeListNode; }
             set
             {
                 SelectedNode = value == null ? null : value.TreeNode.TreeView == this ? value.TreeNode : null;
@@ -190,8 +191,7 @@ namespace DevExpress.XtraTreeList
         public void SetNodeIndex(TreeListNode node, int index)
         {
             TreeListNodes owner = node.Owner;
-            owner.Detach(node);
-            owner.Insert(Math.Max(0, Math.Min(index, owner.Count)), node);
+            Relocate(node, () => owner.Insert(Math.Max(0, Math.Min(index, owner.Count)), node));
         }
 
         /// <summary>Moves the node (with its children) to the end of the destination's children.</summary>
@@ -199,12 +199,26 @@ namespace DevExpress.XtraTreeList
         {
             if (destinationNode != null && (destinationNode == sourceNode || destinationNode.HasAsParent(sourceNode)))
                 return false;
-            bool focused = FocusedNode == sourceNode;
-            sourceNode.Owner.Detach(sourceNode);
-            (destinationNode == null ? Nodes : destinationNode.Nodes).Append(sourceNode);
-            if (focused)
-                FocusedNode = sourceNode;
+            Relocate(sourceNode, () => (destinationNode == null ? Nodes : destinationNode.Nodes).Append(sourceNode));
             return true;
+        }
+
+        /// <summary>Takes the node out and puts it back by the given step, keeping the focus where it was.</summary>
+        private void Relocate(TreeListNode node, Action insert)
+        {
+            TreeListNode focused = FocusedNode;
+            moving = true;
+            try
+            {
+                node.Owner.Detach(node);
+                insert();
+                SelectedNode = focused == null || focused.TreeNode.TreeView != this ? null : focused.TreeNode;
+            }
+            finally
+            {
+                moving = false;
+            }
+            CheckFocusChanged();
         }
 
         /// <summary>The text a node shows: its visible columns' values in column order.</summary>
@@ -218,6 +232,8 @@ namespace DevExpress.XtraTreeList
 
         internal void CheckFocusChanged()
         {
+            if (moving)
+                return;
             TreeListNode focused = FocusedNode;
             if (focused == lastFocused)
                 return;
