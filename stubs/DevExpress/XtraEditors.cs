@@ -415,6 +415,7 @@ namespace DevExpress.XtraEditors
         private readonly RepositoryItemComboBox properties;
         private object editValue;
         private bool filling;
+        private bool readOnly;
 
         public event EventHandler EditValueChanged;
 
@@ -450,7 +451,11 @@ namespace DevExpress.XtraEditors
 
         internal virtual void ApplyProperties()
         {
-            Enabled = !properties.ReadOnly;
+            if (readOnly != properties.ReadOnly)
+            {
+                readOnly = properties.ReadOnly;
+                Enabled = !readOnly;
+            }
             DropDownStyle = properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
             filling = true;
             try
