@@ -30,7 +30,6 @@ namespace DevExpress.XtraPrinting.Preview
     public class PrintRibbonController : Component, ISupportInitialize
     {
         private PrintControl printControl;
-        private bool updating;
 
         public PrintRibbonController()
         {
@@ -43,6 +42,7 @@ namespace DevExpress.XtraPrinting.Preview
         }
 
         public RibbonControl RibbonControl { get; set; }
+        internal bool Updating { get; private set; }
         public RibbonStatusBar RibbonStatusBar { get; set; }
 
         public PrintControl PrintControl
@@ -78,11 +78,11 @@ namespace DevExpress.XtraPrinting.Preview
         /// </summary>
         private void StateChanged(object sender, EventArgs e)
         {
-            if (RibbonControl == null || printControl == null || updating)
+            if (RibbonControl == null || printControl == null || Updating)
             {
                 return;
             }
-            updating = true;
+            Updating = true;
             PrintingSystem system = printControl.PrintingSystem;
             bool shown = printControl.Visible && printControl.HasPages;
             foreach (BarItem item in RibbonControl.Items)
@@ -112,7 +112,7 @@ namespace DevExpress.XtraPrinting.Preview
                     }
                 }
             }
-            updating = false;
+            Updating = false;
         }
     }
 
@@ -154,14 +154,10 @@ namespace DevExpress.XtraPrinting.Preview
             EditValueChanged += (s, e) =>
             {
                 PrintRibbonController controller = ContextSpecifier as PrintRibbonController;
-                if (controller != null && controller.PrintControl != null && controller.PrintControl.Visible
+                if (controller != null && !controller.Updating && controller.PrintControl != null && controller.PrintControl.Visible
                     && controller.PrintControl.HasPages && EditValue != null)
                 {
-                    double zoom = Convert.ToInt32(EditValue) / 100.0;
-                    if (Math.Abs(zoom - controller.PrintControl.Zoom) > 0.005)
-                    {
-                        controller.PrintControl.Zoom = zoom;
-                    }
+                    controller.PrintControl.Zoom = Convert.ToInt32(EditValue) / 100.0;
                 }
             };
         }
