@@ -70,7 +70,7 @@ namespace DevExpress.XtraSpellChecker
                 string set = File.ReadLines(grammarPath, encoding).Select(l => l.Trim().Split()).Where(f => f.Length > 1 && f[0] == "SET").Select(f => f[1]).FirstOrDefault();
                 if (set != null)
                 {
-                    encoding = Encoding.GetEncoding(set);
+                    encoding = Encoding.GetEncoding(set.Replace("ISO8859", "ISO-8859"));
                 }
                 foreach (string[] f in File.ReadLines(grammarPath, encoding).Select(l => l.Trim().Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries)))
                 {
