@@ -228,11 +228,6 @@ namespace DevExpress.XtraBars
         internal ToolStripItem CreateLink(BarItemLink link, bool menu)
         {
             ToolStripItem item = CreateToolStripItem(link, menu);
-            if (!menu && Glyph != null && RibbonStyle != RibbonItemStyles.SmallWithoutText)
-                item.DisplayStyle = link.PaintStyle == BarItemPaintStyle.Standard && !(link.Item.InRibbon)
-                    ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.ImageAndText;
-            else if (!menu && Glyph != null)
-                item.DisplayStyle = ToolStripItemDisplayStyle.Image;
             if (Alignment == BarItemLinkAlignment.Right)
                 item.Alignment = ToolStripItemAlignment.Right;
             if (ItemShortcut != null && item is ToolStripMenuItem)
@@ -261,6 +256,28 @@ namespace DevExpress.XtraBars
             item.Enabled = Enabled;
             item.Available = Visibility != BarItemVisibility.Never && Visibility != BarItemVisibility.OnlyInCustomizing;
             item.ToolTipText = SuperTip != null ? SuperTip.ToString() : Hint;
+            // Outside menus a glyph shows alone in a bar link of the standard paint style and
+            // for the small ribbon style without text.
+            BarItemLink link = item.Tag as BarItemLink;
+            if (link != null && Glyph != null && !(item is ToolStripMenuItem))
+                item.DisplayStyle = RibbonStyle == RibbonItemStyles.SmallWithoutText || (link.PaintStyle == BarItemPaintStyle.Standard && !InRibbon)
+                    ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.ImageAndText;
+        }
+
+        /// <summary>Replaces the shown tool strip items after a setting that decides their kind changed.</summary>
+        protected void Recreate()
+        {
+            foreach (ToolStripItem old in shown.ToArray())
+            {
+                ToolStrip owner = old.Owner;
+                BarItemLink link = old.Tag as BarItemLink;
+                if (owner == null || link == null)
+                    continue;
+                int index = owner.Items.IndexOf(old);
+                owner.Items.Remove(old);
+                old.Dispose();
+                owner.Items.Insert(index, CreateLink(link, owner is ToolStripDropDown));
+            }
         }
 
         protected void Refresh()
@@ -298,8 +315,11 @@ namespace DevExpress.XtraBars
                 manager.Items.Add(this);
         }
 
-        public BarButtonStyle ButtonStyle { get; set; }
-        public PopupMenu DropDownControl { get; set; }
+        private BarButtonStyle buttonStyle;
+        private PopupMenu dropDownControl;
+
+        public BarButtonStyle ButtonStyle { get { return buttonStyle; } set { buttonStyle = value; Recreate(); } }
+        public PopupMenu DropDownControl { get { return dropDownControl; } set { dropDownControl = value; Recreate(); } }
 
         /// <summary>Items of one non-zero group index act as radio buttons.</summary>
         public int GroupIndex
@@ -368,22 +388,29 @@ namespace DevExpress.XtraBars
     {
         public DevExpress.XtraEditors.Controls.BorderStyles Border { get; set; }
         public StringAlignment TextAlignment { get; set; }
-        public BarStaticItemSize AutoSize { get; set; }
+        private BarStaticItemSize autoSize = BarStaticItemSize.Content;
+        private int width;
+
+        public BarStaticItemSize AutoSize { get { return autoSize; } set { autoSize = value; Refresh(); } }
+        public int Width { get { return width; } set { width = value; Refresh(); } }
         public int LeftIndent { get; set; }
         public int RightIndent { get; set; }
-        public int Width { get; set; }
 
         protected override ToolStripItem CreateToolStripItem(BarItemLink link, bool menu)
         {
             ToolStripStatusLabel label = new ToolStripStatusLabel();
-            label.Spring = AutoSize == BarStaticItemSize.Spring;
-            if (Width > 0 && AutoSize == BarStaticItemSize.None)
-            {
-                label.AutoSize = false;
-                label.Width = Width;
-            }
             label.Click += (s, e) => PerformClick(link);
             return label;
+        }
+
+        protected override void Apply(ToolStripItem item)
+        {
+            base.Apply(item);
+            ToolStripStatusLabel label = (ToolStripStatusLabel)item;
+            label.Spring = AutoSize == BarStaticItemSize.Spring;
+            label.AutoSize = Width <= 0 || AutoSize != BarStaticItemSize.None;
+            if (!label.AutoSize)
+                label.Width = Width;
         }
     }
 
@@ -419,10 +446,12 @@ namespace DevExpress.XtraBars
     public class BarEditItem : BarItem
     {
         private object editValue;
+        private RepositoryItem edit;
+        private int width;
 
         public bool AutoFillWidth { get; set; }
-        public RepositoryItem Edit { get; set; }
-        public int Width { get; set; }
+        public RepositoryItem Edit { get { return edit; } set { edit = value; Recreate(); } }
+        public int Width { get { return width; } set { width = value; Refresh(); } }
         public int EditHeight { get; set; }
         public event EventHandler EditValueChanged;
 
@@ -465,11 +494,6 @@ namespace DevExpress.XtraBars
                 box.TextChanged += (s, e) => ChangeValue(box.Text);
                 item = box;
             }
-            if (Width > 0)
-            {
-                item.AutoSize = false;
-                item.Width = Width;
-            }
             return item;
         }
 
@@ -489,6 +513,11 @@ namespace DevExpress.XtraBars
             item.Enabled = Enabled;
             item.Available = Visibility != BarItemVisibility.Never && Visibility != BarItemVisibility.OnlyInCustomizing;
             item.ToolTipText = Caption;
+            if (width > 0)
+            {
+                item.AutoSize = false;
+                item.Width = width;
+            }
             ToolStripControlHost host = item as ToolStripControlHost;
             if (host == null)
                 return;

@@ -296,14 +296,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
         };
         private readonly BindingSource binding = new BindingSource();
-        private bool binding_now;
+        private bool rebinding;
 
         public GridView()
         {
             OptionsMenu = new GridOptionsMenu();
             table.CurrentCellChanged += (s, e) =>
             {
-                if (!binding_now)
+                if (!rebinding)
                     SetFocused(table.CurrentCell == null ? int.MinValue : table.CurrentCell.RowIndex);
             };
             table.CurrentCellDirtyStateChanged += (s, e) =>
@@ -324,7 +324,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal override void Bind()
         {
-            binding_now = true;
+            rebinding = true;
             try
             {
                 if (table.Columns.Count == 0)
@@ -358,7 +358,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             finally
             {
-                binding_now = false;
+                rebinding = false;
             }
             int handle = FocusedRowHandle;
             ShowFocus(handle);
