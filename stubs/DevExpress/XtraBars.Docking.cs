@@ -79,7 +79,17 @@ namespace DevExpress.XtraBars.Docking
         public Guid ID { get; set; }
         public Size OriginalSize { get; set; }
         public bool Tabbed { get; set; }
-        public override string Text { get { return base.Text; } set { base.Text = value; UpdateCaption(); } }
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                base.Text = value;
+                UpdateCaption();
+                if (ParentPanel != null)
+                    ParentPanel.UpdateCaption();
+            }
+        }
         public event VisibilityChangedEventHandler VisibilityChanged;
 
         public DockPanel ActiveChild
