@@ -693,7 +693,7 @@ namespace DevExpress.XtraBars
             }
         }
 
-        /// <summary>Shows the popup menu when the control is clicked with the right button.</summary>
+        /// <summary>Shows the popup menu when the control or a control inside it is clicked with the right button.</summary>
         public void SetPopupContextMenu(Control control, PopupMenu menu)
         {
             control.MouseUp += (s, e) =>
@@ -701,6 +701,9 @@ namespace DevExpress.XtraBars
                 if (e.Button == MouseButtons.Right)
                     menu.ShowPopup(Control.MousePosition);
             };
+            control.ControlAdded += (s, e) => SetPopupContextMenu(e.Control, menu);
+            foreach (Control child in control.Controls)
+                SetPopupContextMenu(child, menu);
         }
 
         private void Attach()
