@@ -181,6 +181,14 @@ namespace MyNovel {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
+        public SubmissionsDataTable Submissions {
+            get {
+                return this.tableSubmissions;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.BrowsableAttribute(false)]
         public DiagramsDataTable Diagrams {
             get {
                 return this.tableDiagrams;
