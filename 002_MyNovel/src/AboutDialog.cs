@@ -2,8 +2,6 @@
  * Shows the program's name, its version and the registration text, which in this demo edition is
  * always the demo notice. Nothing here activates or registers the program.
  */
-using System.Windows.Forms;
-
 namespace MyNovel
 {
     public partial class AboutDialog : DevExpress.XtraEditors.XtraForm
@@ -11,7 +9,7 @@ namespace MyNovel
         public AboutDialog()
         {
             InitializeComponent();
-            versionLabel.Text = string.Format(versionLabel.Text, Application.ProductVersion);
+            versionLabel.Text = string.Format(versionLabel.Text, typeof(AboutDialog).Assembly.GetName().Version);
             registrationLabel.Text = RegistrationInfo.RegistrationText;
         }
     }
