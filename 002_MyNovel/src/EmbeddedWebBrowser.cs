@@ -41,10 +41,12 @@ namespace MyNovel
             get { return browser.DocumentTitle; }
         }
 
+        private bool showOK;
+
         public bool ShowOK
         {
-            get { return addressBar.Visible; }
-            set { addressBar.Visible = value; }
+            get { return showOK; }
+            set { addressBar.Visible = showOK = value; }
         }
 
         /// <summary>
