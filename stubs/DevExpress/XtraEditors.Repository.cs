@@ -121,8 +121,14 @@ namespace DevExpress.XtraEditors.Repository
         private readonly FormatInfo displayFormat = new FormatInfo();
         private readonly FormatInfo editFormat = new FormatInfo();
         private readonly AppearanceObject appearance = new AppearanceObject();
+        private char passwordChar;
 
         public MaskProperties Mask { get { return mask; } }
+        public char PasswordChar
+        {
+            get { return passwordChar; }
+            set { passwordChar = value; OnChanged(); }
+        }
         public FormatInfo DisplayFormat { get { return displayFormat; } }
         public FormatInfo EditFormat { get { return editFormat; } }
         public AppearanceObject Appearance { get { return appearance; } }

@@ -278,6 +278,7 @@ namespace DevExpress.XtraEditors
         internal virtual void ApplyProperties()
         {
             ReadOnly = properties.ReadOnly;
+            PasswordChar = Properties.PasswordChar;
         }
 
         protected override void OnTextChanged(EventArgs e)
