@@ -1,0 +1,103 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace MyNovel.Tests
+{
+    public class AttributeDialogsTests
+    {
+        // Answers the next modal dialog of type T, once it shows, by typing into its text box and
+        // pressing its accept button.
+        private static void AnswerNextDialog<T>(string textBox, string text) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog != null)
+                {
+                    timer.Dispose();
+                    dialog.Controls.Find(textBox, true)[0].Text = text;
+                    ((Button)dialog.AcceptButton).PerformClick();
+                }
+            };
+            timer.Start();
+        }
+
+        // Runs a toolbar button's handler, as a click on it does.
+        private static void Click(AttributeList list, string handler)
+        {
+            typeof(AttributeList).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(list, new object[] { null, null });
+        }
+
+        private static AttributeEditor EditorIn(AttributeList list)
+        {
+            return list.AllTreeNodes.Select(n => n.Tag).OfType<AttributeEditor>().Single();
+        }
+
+        [Fact]
+        public void CategoryAndQuestionAddedThroughTheListAreAnsweredAndSaved()
+        {
+            Scriptset scriptset = new Scriptset();
+            Scriptset.EntityRow anna = scriptset.Entity.AddEntityRow("Character", "Anna", "", "", "", 0, "");
+
+            using (Form host = new Form())
+            {
+                AttributeList list = new AttributeList();
+                host.Controls.Add(list);
+                host.Show();
+                list.LoadAgainstEntity(scriptset, anna, "Character");
+
+                AnswerNextDialog<AddAttributeTypeDialog>("typeName", " Looks ");
+                Click(list, "addGroupButton_ItemClick");
+                Scriptset.AttributeTypeRow looks = scriptset.AttributeType.Single();
+                Assert.Equal("Looks", looks.AttributeTypeName);
+                Assert.Equal("Character", looks.EntityType);
+
+                AnswerNextDialog<AddAttributeDialog>("attributeName", "Eyes");
+                Click(list, "addAttributeButton_ItemClick");
+                Assert.Equal("Eyes", looks.GetAttributeRows().Single().AttributeName);
+
+                AttributeEditor editor = EditorIn(list);
+                Assert.Equal("Eyes", editor.AttributeName);
+                editor.Text = "grey";
+                list.SaveAgainstEntity(scriptset, anna);
+            }
+
+            Scriptset.EntityAttributeRow answer = anna.GetEntityAttributeRows().Single();
+            Assert.Equal("grey", answer.Value);
+            Assert.Equal(scriptset.Attribute.Single().AttributeID, answer.AttributeID);
+
+            // The stored answer comes back in the editor of a list loaded for the same character,
+            // and a list for a new character starts with none.
+            AttributeList reloaded = new AttributeList();
+            reloaded.LoadAgainstEntity(scriptset, anna, "Character");
+            Assert.Equal("grey", EditorIn(reloaded).Text);
+            AttributeList fresh = new AttributeList();
+            fresh.LoadAgainstEntity(scriptset, null, "Character");
+            Assert.Equal("", EditorIn(fresh).Text);
+        }
+
+        [Fact]
+        public void BlankNamesAreRefused()
+        {
+            Form[] dialogs = { new AddAttributeTypeDialog("Character"), new AddAttributeDialog("Place"), new RenameFolderDialog() };
+            string[] boxes = { "typeName", "attributeName", "folderName" };
+            for (int i = 0; i < dialogs.Length; i++)
+            {
+                using (Form dialog = dialogs[i])
+                {
+                    Control name = dialog.Controls.Find(boxes[i], true)[0];
+                    Control ok = (Control)dialog.AcceptButton;
+                    Assert.False(ok.Enabled);
+                    name.Text = "   ";
+                    Assert.False(ok.Enabled);
+                    name.Text = "Looks";
+                    Assert.True(ok.Enabled);
+                }
+            }
+        }
+    }
+}
