@@ -161,13 +161,13 @@ namespace MyNovel
         {
             get
             {
-                return this.tabControl.ShowTabHeader == DefaultBoolean.True;
+                return this.tabControl.ShowTabHeader == DefaultBoolean.False;
             }
             set
             {
-                // True shows the tab headers and takes the tab control out of the keyboard tab
-                // order.
-                this.tabControl.ShowTabHeader = value ? DefaultBoolean.True : DefaultBoolean.False;
+                // True hides the tab headers, as in the other editors, so pages change only through
+                // the wizard's buttons, and takes the tab control out of the keyboard tab order.
+                this.tabControl.ShowTabHeader = value ? DefaultBoolean.False : DefaultBoolean.True;
                 this.tabControl.TabStop = !value;
             }
         }
