@@ -15,6 +15,7 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars
@@ -227,11 +228,6 @@ namespace DevExpress.XtraBars
         internal ToolStripItem CreateLink(BarItemLink link, bool menu)
         {
             ToolStripItem item = CreateToolStripItem(link, menu);
-            if (!menu && Glyph != null && RibbonStyle != RibbonItemStyles.SmallWithoutText)
-                item.DisplayStyle = link.PaintStyle == BarItemPaintStyle.Standard && !(link.Item.InRibbon)
-                    ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.ImageAndText;
-            else if (!menu && Glyph != null)
-                item.DisplayStyle = ToolStripItemDisplayStyle.Image;
             if (Alignment == BarItemLinkAlignment.Right)
                 item.Alignment = ToolStripItemAlignment.Right;
             if (ItemShortcut != null && item is ToolStripMenuItem)
@@ -259,7 +255,29 @@ namespace DevExpress.XtraBars
             item.Image = Glyph;
             item.Enabled = Enabled;
             item.Available = Visibility != BarItemVisibility.Never && Visibility != BarItemVisibility.OnlyInCustomizing;
-            item.ToolTipText = Hint;
+            item.ToolTipText = SuperTip != null ? SuperTip.ToString() : Hint;
+            // Outside menus a glyph shows alone in a bar link of the standard paint style and
+            // for the small ribbon style without text.
+            BarItemLink link = item.Tag as BarItemLink;
+            if (link != null && Glyph != null && !(item is ToolStripMenuItem))
+                item.DisplayStyle = RibbonStyle == RibbonItemStyles.SmallWithoutText || (link.PaintStyle == BarItemPaintStyle.Standard && !InRibbon)
+                    ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.ImageAndText;
+        }
+
+        /// <summary>Replaces the shown tool strip items after a setting that decides their kind changed.</summary>
+        protected void Recreate()
+        {
+            foreach (ToolStripItem old in shown.ToArray())
+            {
+                ToolStrip owner = old.Owner;
+                BarItemLink link = old.Tag as BarItemLink;
+                if (owner == null || link == null)
+                    continue;
+                int index = owner.Items.IndexOf(old);
+                owner.Items.Remove(old);
+                old.Dispose();
+                owner.Items.Insert(index, CreateLink(link, owner is ToolStripDropDown));
+            }
         }
 
         protected void Refresh()
@@ -297,8 +315,11 @@ namespace DevExpress.XtraBars
                 manager.Items.Add(this);
         }
 
-        public BarButtonStyle ButtonStyle { get; set; }
-        public PopupMenu DropDownControl { get; set; }
+        private BarButtonStyle buttonStyle;
+        private PopupMenu dropDownControl;
+
+        public BarButtonStyle ButtonStyle { get { return buttonStyle; } set { buttonStyle = value; Recreate(); } }
+        public PopupMenu DropDownControl { get { return dropDownControl; } set { dropDownControl = value; Recreate(); } }
 
         /// <summary>Items of one non-zero group index act as radio buttons.</summary>
         public int GroupIndex
@@ -367,22 +388,29 @@ namespace DevExpress.XtraBars
     {
         public DevExpress.XtraEditors.Controls.BorderStyles Border { get; set; }
         public StringAlignment TextAlignment { get; set; }
-        public BarStaticItemSize AutoSize { get; set; }
+        private BarStaticItemSize autoSize = BarStaticItemSize.Content;
+        private int width;
+
+        public BarStaticItemSize AutoSize { get { return autoSize; } set { autoSize = value; Refresh(); } }
+        public int Width { get { return width; } set { width = value; Refresh(); } }
         public int LeftIndent { get; set; }
         public int RightIndent { get; set; }
-        public int Width { get; set; }
 
         protected override ToolStripItem CreateToolStripItem(BarItemLink link, bool menu)
         {
             ToolStripStatusLabel label = new ToolStripStatusLabel();
-            label.Spring = AutoSize == BarStaticItemSize.Spring;
-            if (Width > 0 && AutoSize == BarStaticItemSize.None)
-            {
-                label.AutoSize = false;
-                label.Width = Width;
-            }
             label.Click += (s, e) => PerformClick(link);
             return label;
+        }
+
+        protected override void Apply(ToolStripItem item)
+        {
+            base.Apply(item);
+            ToolStripStatusLabel label = (ToolStripStatusLabel)item;
+            label.Spring = AutoSize == BarStaticItemSize.Spring;
+            label.AutoSize = Width <= 0 || AutoSize != BarStaticItemSize.None;
+            if (!label.AutoSize)
+                label.Width = Width;
         }
     }
 
@@ -418,10 +446,12 @@ namespace DevExpress.XtraBars
     public class BarEditItem : BarItem
     {
         private object editValue;
+        private RepositoryItem edit;
+        private int width;
 
         public bool AutoFillWidth { get; set; }
-        public RepositoryItem Edit { get; set; }
-        public int Width { get; set; }
+        public RepositoryItem Edit { get { return edit; } set { edit = value; Recreate(); } }
+        public int Width { get { return width; } set { width = value; Refresh(); } }
         public int EditHeight { get; set; }
         public event EventHandler EditValueChanged;
 
@@ -445,7 +475,7 @@ namespace DevExpress.XtraBars
             if (Edit is RepositoryItemZoomTrackBar)
             {
                 TrackBar bar = new TrackBar { Minimum = 10, Maximum = Math.Max(10, ((RepositoryItemZoomTrackBar)Edit).Maximum), TickStyle = TickStyle.None, AutoSize = false, Height = 22 };
-                bar.ValueChanged += (s, e) => EditValue = bar.Value;
+                bar.ValueChanged += (s, e) => ChangeValue(bar.Value);
                 item = new ToolStripControlHost(bar);
             }
             else if (Edit is RepositoryItemProgressBar)
@@ -453,21 +483,29 @@ namespace DevExpress.XtraBars
             else if (Edit is RepositoryItemComboBox)
             {
                 ToolStripComboBox box = new ToolStripComboBox();
-                box.TextChanged += (s, e) => EditValue = box.Text;
+                foreach (object entry in ((RepositoryItemComboBox)Edit).Items)
+                    box.Items.Add(entry);
+                box.TextChanged += (s, e) => ChangeValue(box.Text);
                 item = box;
             }
             else
             {
                 ToolStripTextBox box = new ToolStripTextBox();
-                box.TextChanged += (s, e) => EditValue = box.Text;
+                box.TextChanged += (s, e) => ChangeValue(box.Text);
                 item = box;
             }
-            if (Width > 0)
-            {
-                item.AutoSize = false;
-                item.Width = Width;
-            }
             return item;
+        }
+
+        /// <summary>Takes a value typed or slid into an editor unless EditValueChanging cancels it.</summary>
+        private void ChangeValue(object value)
+        {
+            if (Equals(value, editValue))
+                return;
+            if (Edit == null || Edit.RaiseEditValueChanging(new ChangingEventArgs(editValue, value)))
+                EditValue = value;
+            else
+                Refresh();
         }
 
         protected override void Apply(ToolStripItem item)
@@ -475,6 +513,11 @@ namespace DevExpress.XtraBars
             item.Enabled = Enabled;
             item.Available = Visibility != BarItemVisibility.Never && Visibility != BarItemVisibility.OnlyInCustomizing;
             item.ToolTipText = Caption;
+            if (width > 0)
+            {
+                item.AutoSize = false;
+                item.Width = width;
+            }
             ToolStripControlHost host = item as ToolStripControlHost;
             if (host == null)
                 return;
@@ -562,7 +605,28 @@ namespace DevExpress.XtraBars
 
     public class BarDockControlsCollection : List<BarDockControl> { }
 
-    public class BarManagerItemsCollection : List<BarItem> { }
+    /// <summary>The items of a bar manager; each added item gets the manager as its Manager.</summary>
+    public class BarManagerItemsCollection : List<BarItem>
+    {
+        private readonly BarManager manager;
+
+        internal BarManagerItemsCollection(BarManager manager)
+        {
+            this.manager = manager;
+        }
+
+        public new void Add(BarItem item)
+        {
+            item.Manager = manager;
+            base.Add(item);
+        }
+
+        public new void AddRange(IEnumerable<BarItem> items)
+        {
+            foreach (BarItem item in items)
+                Add(item);
+        }
+    }
 
     public class BarManagerProperties
     {
@@ -592,7 +656,7 @@ namespace DevExpress.XtraBars
         {
             Bars = new Bars();
             DockControls = new BarDockControlsCollection();
-            Items = new BarManagerItemsCollection();
+            Items = new BarManagerItemsCollection(this);
             RepositoryItems = new RepositoryItemCollection();
         }
 

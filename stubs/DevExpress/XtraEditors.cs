@@ -6,6 +6,7 @@
  */
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
@@ -391,7 +392,10 @@ namespace DevExpress.XtraEditors
         {
             properties.Changed += (sender, e) =>
             {
-                Text = properties.Caption;
+                if (properties.Caption != null)
+                {
+                    Text = properties.Caption;
+                }
                 AutoCheck = !properties.ReadOnly;
             };
         }
@@ -411,6 +415,7 @@ namespace DevExpress.XtraEditors
         private readonly RepositoryItemComboBox properties;
         private object editValue;
         private bool filling;
+        private bool readOnly;
 
         public event EventHandler EditValueChanged;
 
@@ -446,7 +451,11 @@ namespace DevExpress.XtraEditors
 
         internal virtual void ApplyProperties()
         {
-            Enabled = !properties.ReadOnly;
+            if (readOnly != properties.ReadOnly)
+            {
+                readOnly = properties.ReadOnly;
+                Enabled = !readOnly;
+            }
             DropDownStyle = properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
             filling = true;
             try
@@ -574,10 +583,12 @@ namespace DevExpress.XtraEditors
     {
         public FontEdit()
         {
+            List<object> names = new List<object>();
             foreach (FontFamily family in FontFamily.Families)
             {
-                Properties.Items.Add(family.Name);
+                names.Add(family.Name);
             }
+            Properties.Items.AddRange(names);
         }
 
         public new RepositoryItemFontEdit Properties { get { return (RepositoryItemFontEdit)base.Properties; } }
@@ -710,6 +721,7 @@ namespace DevExpress.XtraEditors
     {
         private readonly RepositoryItemRadioGroup properties = new RepositoryItemRadioGroup();
         private int selectedIndex = -1;
+        private object editValue;
         private bool filling;
 
         public event EventHandler SelectedIndexChanged;
@@ -731,37 +743,14 @@ namespace DevExpress.XtraEditors
                 {
                     value = -1;
                 }
-                if (selectedIndex == value)
-                {
-                    return;
-                }
-                selectedIndex = value;
-                filling = true;
-                try
-                {
-                    for (int i = 0; i < Controls.Count; i++)
-                    {
-                        ((RadioButton)Controls[i]).Checked = i == value;
-                    }
-                }
-                finally
-                {
-                    filling = false;
-                }
-                if (SelectedIndexChanged != null)
-                {
-                    SelectedIndexChanged(this, EventArgs.Empty);
-                }
-                if (EditValueChanged != null)
-                {
-                    EditValueChanged(this, EventArgs.Empty);
-                }
+                Select(value, value >= 0 ? properties.Items[value].Value : null);
             }
         }
 
+        /// <summary>The value; one that no item has is kept with no item chosen.</summary>
         public object EditValue
         {
-            get { return selectedIndex >= 0 ? properties.Items[selectedIndex].Value : null; }
+            get { return editValue; }
             set
             {
                 int index = -1;
@@ -772,7 +761,35 @@ namespace DevExpress.XtraEditors
                         index = i;
                     }
                 }
-                SelectedIndex = index;
+                Select(index, value);
+            }
+        }
+
+        private void Select(int index, object value)
+        {
+            bool indexChanged = selectedIndex != index;
+            bool valueChanged = !Equals(editValue, value);
+            selectedIndex = index;
+            editValue = value;
+            filling = true;
+            try
+            {
+                for (int i = 0; i < Controls.Count; i++)
+                {
+                    ((RadioButton)Controls[i]).Checked = i == index;
+                }
+            }
+            finally
+            {
+                filling = false;
+            }
+            if (indexChanged && SelectedIndexChanged != null)
+            {
+                SelectedIndexChanged(this, EventArgs.Empty);
+            }
+            if (valueChanged && EditValueChanged != null)
+            {
+                EditValueChanged(this, EventArgs.Empty);
             }
         }
 
@@ -798,11 +815,8 @@ namespace DevExpress.XtraEditors
                 };
                 Controls.Add(button);
             }
-            if (selectedIndex >= count)
-            {
-                SelectedIndex = -1;
-            }
             ResumeLayout();
+            EditValue = editValue;
             LayoutButtons();
         }
 
