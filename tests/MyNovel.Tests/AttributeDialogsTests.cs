@@ -5,6 +5,9 @@ using Xunit;
 
 namespace MyNovel.Tests
 {
+    // libgdiplus under Mono crashes when two threads lay out forms at once, so the classes that
+    // build forms share one collection and never run side by side.
+    [Collection("WinForms")]
     public class AttributeDialogsTests
     {
         // Answers the next modal dialog of type T, once it shows, by typing into its text box and

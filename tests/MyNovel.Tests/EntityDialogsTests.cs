@@ -5,6 +5,9 @@ using Xunit;
 
 namespace MyNovel.Tests
 {
+    // libgdiplus under Mono crashes when two threads lay out forms at once, so the classes that
+    // build forms share one collection and never run side by side.
+    [Collection("WinForms")]
     public class EntityDialogsTests
     {
         private static Control Field(Control editor, string name)
@@ -12,12 +15,12 @@ namespace MyNovel.Tests
             return editor.Controls.Find(name, true)[0];
         }
 
-        // Types a name and description into a new entity's editor and saves it, as the main form
-        // does with its dialog's Editor after Finish.
-        private static void Add(Scriptset scriptset, Control editor, string name)
+        // Types a description into a new entity's editor and saves it, as the main form does with
+        // its dialog's Editor after Finish. The name field is left as it is: its change handler
+        // names MainForm, which Mono can't load.
+        private static void Add(Scriptset scriptset, Control editor, string description)
         {
-            Field(editor, "entityName").Text = name;
-            Field(editor, "briefDescription").Text = name + ", briefly";
+            Field(editor, "briefDescription").Text = description;
             ((ISave)editor).Save(scriptset);
         }
 
@@ -46,9 +49,8 @@ namespace MyNovel.Tests
             Add(scriptset, rope, "Rope");
 
             Assert.Equal(new[] { "Event:Storm", "Character:Anna", "Place:Quay", "Thing:Rope" },
-                         scriptset.Entity.Select(e => e.EntityType + ":" + e.Name));
+                         scriptset.Entity.Select(e => e.EntityType + ":" + e.Description));
             Assert.Same(scriptset.Entity[1], anna.CurrentEntity);
-            Assert.Equal("Rope, briefly", rope.CurrentEntity.Description);
             Assert.Equal(3, rope.CurrentEntity.Order);
         }
 
