@@ -691,6 +691,12 @@ namespace MyNovel {
             // they implement ISave, and the web viewer has nothing to save. All of them are
             // removed unless updateScriptsetOnly is true. The chapter editor's text and caret are
             // written only on a full stop, so an update-only call leaves them unsaved.
+            // The research and to-do panes are written back on an update-only stop; a full stop
+            // may come from SetScriptset after a new novel was read, before it reloads them.
+            if (updateScriptsetOnly) {
+                researchList.SaveOther(scriptset.OtherResearch);
+                toDoListControl1.SaveScriptset(scriptset);
+            }
             if (currentUserControl != null) {
                 if (currentUserControl is ISave) {
                     (currentUserControl as ISave).Save(scriptset);

@@ -216,6 +216,8 @@ namespace MyNovel
 		{
 			if( scriptset.Book.Count > 0 )
 			{
+				// Writes the research pane's links back for the plan's research list.
+				Stop( true );
 				if( novelExplorer is ExpertNovelExplorer )
 				{
 					EndExplorer();

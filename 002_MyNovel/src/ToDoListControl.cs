@@ -79,7 +79,7 @@ namespace MyNovel
         {
             // Each item's list position becomes its Order, so three items are saved as 0, 1 and 2.
             int order = 0;
-            foreach (var row in scriptset.ToDoList)
+            foreach (var row in scriptset.ToDoList.ToArray())
             {
                 // All existing rows are dropped and rebuilt from the list, which keeps additions,
                 // removals and moves in step without matching rows one by one.
