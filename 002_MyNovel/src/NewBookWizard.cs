@@ -228,7 +228,8 @@ namespace MyNovel
 
         /// <summary>
         /// NextPage goes through nextButton_Click so the same enabled check applies; NovelInspiration
-        /// opens the configured inspiration page through the shell; other values are ignored.
+        /// and AccessServices (the novel type page's website link) open the configured inspiration
+        /// and services pages through the shell; other values are ignored.
         /// </summary>
         public void LinkClicked(LinkClick click)
         {
@@ -242,6 +243,9 @@ namespace MyNovel
                     break;
                 case LinkClick.NovelInspiration:
                     Process.Start(Settings.Default.NovelInspirationPage);
+                    break;
+                case LinkClick.AccessServices:
+                    Process.Start(Settings.Default.ServicesPage);
                     break;
             }
         }
