@@ -1,0 +1,60 @@
+using System;
+using System.IO;
+using System.Reflection;
+using DevExpress.XtraBars.Docking;
+using MyNovel.Properties;
+using Xunit;
+
+namespace MyNovel.Tests
+{
+    // Job 5 through LayoutManager and the stand-in's dock manager: SetLayout and Maximize take
+    // MainForm, which Mono can't load, so a stored layout is applied as they apply it.
+    [Collection("WinForms")]
+    public class WorkspaceJobTests
+    {
+        [Fact]
+        public void SavedLayoutsAreRestoredAtStartAndEmptyOnesKeepTheDefaults()
+        {
+            DockManager manager = new DockManager();
+            DockPanel research = new DockPanel { Name = "researchPanel" }, toDo = new DockPanel { Name = "toDoPanel" };
+            manager.RootPanels.AddRange(new[] { research, toDo });
+            LayoutManager.Register(manager, research, toDo);
+            string[] stored = { Settings.Default.NormalLayout, Settings.Default.WelcomeLayout, Settings.Default.PrintPreviewLayout };
+            try
+            {
+                research.Visibility = DockVisibility.Hidden;
+                using (MemoryStream saved = new MemoryStream())
+                {
+                    manager.SaveLayoutToStream(saved);
+                    Settings.Default.NormalLayout = Convert.ToBase64String(saved.ToArray());
+                }
+                Settings.Default.WelcomeLayout = Settings.Default.PrintPreviewLayout = string.Empty;
+                research.Visibility = DockVisibility.Visible;
+                LayoutManager.layouts.Clear();
+
+                // As Program.Main does before and after the main window's run.
+                LayoutManager.RestoreAllLayouts();
+                Assert.False(LayoutManager.layouts.ContainsKey(LayoutManager.LayoutMode.Welcome));
+                MethodInfo restore = typeof(LayoutManager).GetMethod("RestoreLayout", BindingFlags.NonPublic | BindingFlags.Static);
+                for (int applied = 0; applied < 2; applied++)
+                {
+                    restore.Invoke(null, new object[] { LayoutManager.LayoutMode.Normal });
+                    Assert.Equal(DockVisibility.Hidden, research.Visibility);
+                    Assert.Equal(DockVisibility.Visible, toDo.Visibility);
+                    research.Visibility = DockVisibility.Visible;
+                }
+                string normal = Settings.Default.NormalLayout;
+                LayoutManager.SaveAllLayouts();
+                Assert.Equal(normal, Settings.Default.NormalLayout);
+                Assert.Equal(Resources.Welcome, Settings.Default.WelcomeLayout);
+            }
+            finally
+            {
+                LayoutManager.layouts.Clear();
+                Settings.Default.NormalLayout = stored[0];
+                Settings.Default.WelcomeLayout = stored[1];
+                Settings.Default.PrintPreviewLayout = stored[2];
+            }
+        }
+    }
+}
