@@ -433,7 +433,12 @@ namespace DevExpress.XtraEditors
             get { return editValue; }
             set
             {
+                // The list shows the new value with it in place, as SelectedIndexChanged handlers
+                // read EditValue; EditValueChanged is raised after.
+                object old = editValue;
+                editValue = value;
                 ShowValue(value);
+                editValue = old;
                 SetEditValue(value);
             }
         }
