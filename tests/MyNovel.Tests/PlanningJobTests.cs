@@ -7,6 +7,7 @@ using Xunit;
 
 namespace MyNovel.Tests
 {
+    // Job 17: the novel details page as MainForm starts it and stores it (Stop saves it as ISave).
     // Jobs 20 and 21: the to-do and research panes, loaded and written back as MainForm's
     // SetScriptset and Stop(true) do (MainForm itself can't load under Mono).
     [Collection("WinForms")]
@@ -26,6 +27,34 @@ namespace MyNovel.Tests
         private static void Click(Control pane, string handler)
         {
             pane.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pane, new object[] { null, null });
+        }
+
+        [Fact]
+        public void NovelDetailsCountSceneWordsAndAreStoredInTheBookRow()
+        {
+            Scriptset scriptset = Read("<Chapter><ChapterID>1</ChapterID><ChapterNumber>0</ChapterNumber><Name>Arrival</Name><ChapterType>0</ChapterType><StoredPosition>0</StoredPosition></Chapter>"
+                + "<ChapterText><ChapterID>1</ChapterID><ChapterText>{\\rtf1 The boat came in at dawn.}</ChapterText></ChapterText>"
+                + "<Chapter><ChapterID>2</ChapterID><ChapterNumber>1</ChapterNumber><Name>Synopsis</Name><ChapterType>3</ChapterType><WordCount>500</WordCount></Chapter>");
+            Scriptset.BookRow book = scriptset.Book[0];
+            foreach (string field in new[] { "TagLine", "Author", "Address1", "Address2", "Address3", "Address4", "Postcode", "Country", "Phone", "Email", "Website" })
+                book[field] = string.Empty;
+
+            using (NovelDetailsPage details = new NovelDetailsPage(scriptset, null))
+            {
+                // Only the scene chapter counts, and its count is kept on the chapter.
+                Assert.Equal(6, scriptset.Chapter[0].WordCount);
+                Assert.Equal("6", details.Controls.Find("currentWordCount", true)[0].Text);
+                Assert.Equal("T", details.Controls.Find("bookTitle", true)[0].Text);
+                details.Controls.Find("bookTitle", true)[0].Text = "The Harbour";
+                details.Controls.Find("authorName", true)[0].Text = "Anna Quay";
+                ((ISave)details).Save(scriptset);
+            }
+
+            Assert.Equal("The Harbour", book.Title);
+            Assert.Equal("Anna Quay", book.Author);
+            // The defaults the page gives an older book are kept.
+            Assert.Equal(65000, book.TargetWordCount);
+            Assert.Equal(250, book.WordsPerDay);
         }
 
         [Fact]
