@@ -1,12 +1,17 @@
 using System;
+using System.Collections.Specialized;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using DevExpress.XtraBars.Docking;
+using DevExpress.XtraEditors;
 using MyNovel.Properties;
 using Xunit;
 
 namespace MyNovel.Tests
 {
+    // Job 8: the options dialog's "More languages" and its spell-checking choices; job 10: help topics.
     // Job 5 through LayoutManager and the stand-in's dock manager: SetLayout and Maximize take
     // MainForm, which Mono can't load, so a stored layout is applied as they apply it.
     [Collection("WinForms")]
@@ -55,6 +60,46 @@ namespace MyNovel.Tests
                 Settings.Default.WelcomeLayout = stored[1];
                 Settings.Default.PrintPreviewLayout = stored[2];
             }
+        }
+    
+        [Fact]
+        public void DictionariesTickedUnderMoreLanguagesAreOfferedInTheOptions()
+        {
+            StringCollection stored = Settings.Default.SpellCheckingDictionaries;
+            try
+            {
+                Settings.Default.SpellCheckingDictionaries = new StringCollection();
+                NovelJobTests.FromRoot(() =>
+                {
+                    using (SpellCheckingLanguageDialog more = new SpellCheckingLanguageDialog())
+                    {
+                        more.Show();
+                        CheckedListBoxControl languages = (CheckedListBoxControl)more.Controls.Find("languages", true)[0];
+                        Assert.False(languages.GetItemChecked(0));
+                        languages.SetItemChecked(0, true);
+                        ((Button)more.Controls.Find("okButton", true)[0]).PerformClick();
+                    }
+                    Assert.Equal(new[] { "en-US" }, Settings.Default.SpellCheckingDictionaries.Cast<string>());
+                    // As OptionsDialog refills its choices after OK (the dialog itself names MainForm).
+                    using (RadioGroup spelling = new RadioGroup())
+                    {
+                        SpellCheckingLanguage.FillRadioGroup(spelling);
+                        Assert.Equal("en-US", spelling.Properties.Items.Cast<DevExpress.XtraEditors.Controls.RadioGroupItem>().Single().Value);
+                    }
+                });
+            }
+            finally
+            {
+                Settings.Default.SpellCheckingDictionaries = stored;
+            }
+        }
+
+        [Fact]
+        public void EveryHelpPageHasItsTopicInTheShippedHelpFile()
+        {
+            // HelpHelper.ShowHelp opens the help file at "<page>.htm".
+            string help = File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(WorkspaceJobTests).Assembly.Location), "Help", "MyNovel.htm"));
+            Assert.All(Enum.GetNames(typeof(HelpPage)), page => Assert.Contains("id=\"" + page + ".htm\"", help));
         }
     }
 }
