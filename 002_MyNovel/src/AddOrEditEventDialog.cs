@@ -1,73 +1,15 @@
 /*
- * Runs an event-adding wizard over the tabs of an EventEditor, as AddChapterDialog does for
- * chapters. The constructor loads the editor with no row, then UpdateButtonState syncs the buttons
- * and help panel to the current tab. Finish closes with OK on the last tab or when early closing is
- * allowed; otherwise it asks first. The caller saves through Editor.
+ * The event-adding wizard: AddEntityDialog over an EventEditor. The caller saves through Editor.
  */
-using System;
-using System.Windows.Forms;
 using MyNovel.Properties;
 
 namespace MyNovel
 {
-    public partial class AddOrEditEventDialog : DevExpress.XtraEditors.XtraForm
+    public class AddOrEditEventDialog : AddEntityDialog<EventEditor>
     {
         public AddOrEditEventDialog(Scriptset scriptset)
+            : base(scriptset, Resources.AddEvent128, InspirationControl.InspirationType.Event, "Add event")
         {
-            InitializeComponent();
-
-            eventEditor.LoadEntity(scriptset, null);
-            UpdateButtonState();
-        }
-
-        public EventEditor Editor
-        {
-            get { return eventEditor; }
-        }
-
-        private void backButton_Click(object sender, EventArgs e)
-        {
-            eventEditor.SelectedTab--;
-            UpdateButtonState();
-        }
-
-        private void nextButton_Click(object sender, EventArgs e)
-        {
-            eventEditor.SelectedTab++;
-            UpdateButtonState();
-        }
-
-        private void UpdateButtonState()
-        {
-            backButton.Enabled = eventEditor.SelectedTab > 0;
-            nextButton.Enabled = eventEditor.SelectedTab < eventEditor.TabCount - 1;
-            finishButton.Enabled = true;
-
-            helpControl.Child = eventEditor.CurrentHelp;
-        }
-
-        private void finishButton_Click(object sender, EventArgs e)
-        {
-            if (eventEditor.SelectedTab == eventEditor.TabCount - 1 ||
-                Settings.Default.AllowWizardCloseEarly)
-            {
-                DialogResult = DialogResult.OK;
-                Close();
-            }
-            else if (DevExpress.XtraEditors.XtraMessageBox.Show(Resources.WizardCloseEarly, Resources.MyNovel,
-                                                                MessageBoxButtons.YesNo, MessageBoxIcon.Question,
-                                                                MessageBoxDefaultButton.Button2) ==
-                     DialogResult.Yes)
-            {
-                Settings.Default.AllowWizardCloseEarly = true;
-                DialogResult = DialogResult.OK;
-                Close();
-            }
-            else
-            {
-                // Keeps the form open after No, since finishButton's DialogResult is OK.
-                DialogResult = DialogResult.None;
-            }
         }
     }
 }

@@ -1,73 +1,15 @@
 /*
- * Runs a thing-adding wizard over the tabs of a ThingEditor, as AddChapterDialog does for
- * chapters. The constructor loads the editor with no row, then UpdateButtonState syncs the buttons
- * and help panel to the current tab. Finish closes with OK on the last tab or when early closing is
- * allowed; otherwise it asks first. The caller saves through Editor.
+ * The thing-adding wizard: AddEntityDialog over a ThingEditor. The caller saves through Editor.
  */
-using System;
-using System.Windows.Forms;
 using MyNovel.Properties;
 
 namespace MyNovel
 {
-    public partial class AddOrEditThingDialog : DevExpress.XtraEditors.XtraForm
+    public class AddOrEditThingDialog : AddEntityDialog<ThingEditor>
     {
         public AddOrEditThingDialog(Scriptset scriptset)
+            : base(scriptset, Resources.AddThing128, InspirationControl.InspirationType.Thing, "Add thing")
         {
-            InitializeComponent();
-
-            thingEditor.LoadEntity(scriptset, null);
-            UpdateButtonState();
-        }
-
-        public ThingEditor Editor
-        {
-            get { return thingEditor; }
-        }
-
-        private void backButton_Click(object sender, EventArgs e)
-        {
-            thingEditor.SelectedTab--;
-            UpdateButtonState();
-        }
-
-        private void nextButton_Click(object sender, EventArgs e)
-        {
-            thingEditor.SelectedTab++;
-            UpdateButtonState();
-        }
-
-        private void UpdateButtonState()
-        {
-            backButton.Enabled = thingEditor.SelectedTab > 0;
-            nextButton.Enabled = thingEditor.SelectedTab < thingEditor.TabCount - 1;
-            finishButton.Enabled = true;
-
-            helpControl.Child = thingEditor.CurrentHelp;
-        }
-
-        private void finishButton_Click(object sender, EventArgs e)
-        {
-            if (thingEditor.SelectedTab == thingEditor.TabCount - 1 ||
-                Settings.Default.AllowWizardCloseEarly)
-            {
-                DialogResult = DialogResult.OK;
-                Close();
-            }
-            else if (DevExpress.XtraEditors.XtraMessageBox.Show(Resources.WizardCloseEarly, Resources.MyNovel,
-                                                                MessageBoxButtons.YesNo, MessageBoxIcon.Question,
-                                                                MessageBoxDefaultButton.Button2) ==
-                     DialogResult.Yes)
-            {
-                Settings.Default.AllowWizardCloseEarly = true;
-                DialogResult = DialogResult.OK;
-                Close();
-            }
-            else
-            {
-                // Keeps the form open after No, since finishButton's DialogResult is OK.
-                DialogResult = DialogResult.None;
-            }
         }
     }
 }

@@ -14,7 +14,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace MyNovel
 {
-   public partial class CharacterEditor : XtraUserControl, ISave
+   public partial class CharacterEditor : XtraUserControl, ISave, IWizardEditor
    {
       /// <summary>
       /// Set only by LoadEntity; pictureStrip_PicturesChanged uses it to save pictures as they

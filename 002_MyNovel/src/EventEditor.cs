@@ -22,7 +22,7 @@ using LorsaVia;
 
 namespace MyNovel
 {
-    public partial class EventEditor : DevExpress.XtraEditors.XtraUserControl, ISave
+    public partial class EventEditor : DevExpress.XtraEditors.XtraUserControl, ISave, IWizardEditor
     {
         /// <summary>
         /// Set only by LoadEntity and used by the picture-change handler; Save uses its own

@@ -17,7 +17,7 @@ using LorsaVia;
 
 namespace MyNovel
 {
-    public partial class PlaceEditor : DevExpress.XtraEditors.XtraUserControl, ISave
+    public partial class PlaceEditor : DevExpress.XtraEditors.XtraUserControl, ISave, IWizardEditor
     {
         public PlaceEditor()
         {

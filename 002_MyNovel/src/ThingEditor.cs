@@ -15,7 +15,7 @@ using LorsaVia;
 
 namespace MyNovel
 {
-    public class ThingEditor : XtraUserControl, ISave
+    public class ThingEditor : XtraUserControl, ISave, IWizardEditor
     {
         /// <summary>
         /// Set by LoadEntity; the picture-change handler saves against it without waiting for Save.

@@ -1,6 +1,6 @@
 namespace MyNovel
 {
-    partial class AddOrEditPlaceDialog
+    partial class AddEntityDialog<TEditor>
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -23,7 +23,7 @@ namespace MyNovel
             this.cancelButton = new DevExpress.XtraEditors.SimpleButton();
             this.helpControl = new System.Windows.Forms.Integration.ElementHost();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.placeEditor = new MyNovel.PlaceEditor();
+            this.editor = new TEditor();
             this.inspirationControl = new MyNovel.InspirationControl();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.SuspendLayout();
@@ -85,7 +85,6 @@ namespace MyNovel
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::MyNovel.Properties.Resources.AddPlace128;
             this.pictureBox1.Location = new System.Drawing.Point(11, 12);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(128, 128);
@@ -93,31 +92,30 @@ namespace MyNovel
             this.pictureBox1.TabIndex = 7;
             this.pictureBox1.TabStop = false;
             // 
-            // placeEditor
+            // editor
             // 
-            this.placeEditor.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.editor.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.placeEditor.Appearance.BackColor = System.Drawing.Color.Transparent;
-            this.placeEditor.Appearance.Options.UseBackColor = true;
-            this.placeEditor.Location = new System.Drawing.Point(145, 146);
-            this.placeEditor.Name = "placeEditor";
-            this.placeEditor.SelectedTab = 0;
-            this.placeEditor.Size = new System.Drawing.Size(567, 347);
-            this.placeEditor.TabIndex = 0;
-            this.placeEditor.WizardMode = true;
+            this.editor.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.editor.Appearance.Options.UseBackColor = true;
+            this.editor.Location = new System.Drawing.Point(145, 146);
+            this.editor.Name = "editor";
+            this.editor.SelectedTab = 0;
+            this.editor.Size = new System.Drawing.Size(567, 347);
+            this.editor.TabIndex = 0;
+            this.editor.WizardMode = true;
             // 
             // inspirationControl
             // 
             this.inspirationControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)));
-            this.inspirationControl.Inspiration = MyNovel.InspirationControl.InspirationType.Place;
             this.inspirationControl.Location = new System.Drawing.Point(11, 147);
             this.inspirationControl.Name = "inspirationControl";
             this.inspirationControl.Size = new System.Drawing.Size(128, 346);
             this.inspirationControl.TabIndex = 5;
             // 
-            // AddOrEditPlaceDialog
+            // AddEntityDialog
             // 
             this.AcceptButton = this.finishButton;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -125,7 +123,7 @@ namespace MyNovel
             this.CancelButton = this.cancelButton;
             this.ClientSize = new System.Drawing.Size(724, 534);
             this.Controls.Add(this.inspirationControl);
-            this.Controls.Add(this.placeEditor);
+            this.Controls.Add(this.editor);
             this.Controls.Add(this.helpControl);
             this.Controls.Add(this.cancelButton);
             this.Controls.Add(this.finishButton);
@@ -133,11 +131,9 @@ namespace MyNovel
             this.Controls.Add(this.backButton);
             this.Controls.Add(this.pictureBox1);
             this.MinimumSize = new System.Drawing.Size(700, 560);
-            this.Name = "AddOrEditPlaceDialog";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Add place";
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ResumeLayout(false);
         }
@@ -150,7 +146,7 @@ namespace MyNovel
         private DevExpress.XtraEditors.SimpleButton cancelButton;
         private System.Windows.Forms.Integration.ElementHost helpControl;
         private System.Windows.Forms.PictureBox pictureBox1;
-        private MyNovel.PlaceEditor placeEditor;
+        private TEditor editor;
         private MyNovel.InspirationControl inspirationControl;
     }
 }

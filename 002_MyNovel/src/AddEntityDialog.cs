@@ -1,0 +1,81 @@
+/*
+ * Runs an entity-adding wizard over the tabs of a TEditor, as AddChapterDialog does for chapters;
+ * AddOrEditEventDialog, -CharacterDialog, -PlaceDialog and -ThingDialog give the editor type,
+ * picture, inspiration and caption. The constructor loads the editor with no row, then
+ * UpdateButtonState syncs the buttons and help panel to the current tab. Finish closes with OK on the last tab or when early closing is
+ * allowed; otherwise it asks first. The caller saves through Editor.
+ */
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using MyNovel.Properties;
+
+namespace MyNovel
+{
+    public partial class AddEntityDialog<TEditor> : DevExpress.XtraEditors.XtraForm
+        where TEditor : DevExpress.XtraEditors.XtraUserControl, IWizardEditor, new()
+    {
+        protected AddEntityDialog(Scriptset scriptset, Image picture,
+                                  InspirationControl.InspirationType inspiration, string text)
+        {
+            InitializeComponent();
+            pictureBox1.Image = picture;
+            inspirationControl.Inspiration = inspiration;
+            Text = text;
+            Name = GetType().Name;
+
+            editor.LoadEntity(scriptset, null);
+            UpdateButtonState();
+        }
+
+        public TEditor Editor
+        {
+            get { return editor; }
+        }
+
+        private void backButton_Click(object sender, EventArgs e)
+        {
+            editor.SelectedTab--;
+            UpdateButtonState();
+        }
+
+        private void nextButton_Click(object sender, EventArgs e)
+        {
+            editor.SelectedTab++;
+            UpdateButtonState();
+        }
+
+        private void UpdateButtonState()
+        {
+            backButton.Enabled = editor.SelectedTab > 0;
+            nextButton.Enabled = editor.SelectedTab < editor.TabCount - 1;
+            finishButton.Enabled = true;
+
+            helpControl.Child = editor.CurrentHelp;
+        }
+
+        private void finishButton_Click(object sender, EventArgs e)
+        {
+            if (editor.SelectedTab == editor.TabCount - 1 ||
+                Settings.Default.AllowWizardCloseEarly)
+            {
+                DialogResult = DialogResult.OK;
+                Close();
+            }
+            else if (DevExpress.XtraEditors.XtraMessageBox.Show(Resources.WizardCloseEarly, Resources.MyNovel,
+                                                                MessageBoxButtons.YesNo, MessageBoxIcon.Question,
+                                                                MessageBoxDefaultButton.Button2) ==
+                     DialogResult.Yes)
+            {
+                Settings.Default.AllowWizardCloseEarly = true;
+                DialogResult = DialogResult.OK;
+                Close();
+            }
+            else
+            {
+                // Keeps the form open after No, since finishButton's DialogResult is OK.
+                DialogResult = DialogResult.None;
+            }
+        }
+    }
+}
