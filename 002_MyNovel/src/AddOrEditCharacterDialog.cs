@@ -8,7 +8,8 @@ namespace MyNovel
     public class AddOrEditCharacterDialog : AddEntityDialog<CharacterEditor>
     {
         public AddOrEditCharacterDialog(Scriptset scriptset)
-            : base(scriptset, Resources.AddCharacter128, InspirationControl.InspirationType.Character, "Add character")
+            : base(scriptset, editor => editor.CurrentHelp,
+                   Resources.AddCharacter128, InspirationControl.InspirationType.Character, "Add character")
         {
         }
     }

@@ -8,7 +8,8 @@ namespace MyNovel
     public class AddOrEditEventDialog : AddEntityDialog<EventEditor>
     {
         public AddOrEditEventDialog(Scriptset scriptset)
-            : base(scriptset, Resources.AddEvent128, InspirationControl.InspirationType.Event, "Add event")
+            : base(scriptset, editor => editor.CurrentHelp,
+                   Resources.AddEvent128, InspirationControl.InspirationType.Event, "Add event")
         {
         }
     }

@@ -8,7 +8,8 @@ namespace MyNovel
     public class AddOrEditPlaceDialog : AddEntityDialog<PlaceEditor>
     {
         public AddOrEditPlaceDialog(Scriptset scriptset)
-            : base(scriptset, Resources.AddPlace128, InspirationControl.InspirationType.Place, "Add place")
+            : base(scriptset, editor => editor.CurrentHelp,
+                   Resources.AddPlace128, InspirationControl.InspirationType.Place, "Add place")
         {
         }
     }

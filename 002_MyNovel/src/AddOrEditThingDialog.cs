@@ -8,7 +8,8 @@ namespace MyNovel
     public class AddOrEditThingDialog : AddEntityDialog<ThingEditor>
     {
         public AddOrEditThingDialog(Scriptset scriptset)
-            : base(scriptset, Resources.AddThing128, InspirationControl.InspirationType.Thing, "Add thing")
+            : base(scriptset, editor => editor.CurrentHelp,
+                   Resources.AddThing128, InspirationControl.InspirationType.Thing, "Add thing")
         {
         }
     }

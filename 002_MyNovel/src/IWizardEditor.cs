@@ -1,6 +1,7 @@
 /*
  * An entity editor whose tabs a wizard dialog steps through: it picks and counts the tabs, hides
- * their headers, gives the help for the current tab and loads a row (or none, to add one).
+ * their headers and loads a row (or none, to add one). The editors' CurrentHelp stays out of it: a
+ * WPF type in an interface member keeps Mono from loading the editors, so the dialogs read it.
  */
 namespace MyNovel
 {
@@ -11,8 +12,6 @@ namespace MyNovel
         int TabCount { get; }
 
         bool WizardMode { get; set; }
-
-        System.Windows.UIElement CurrentHelp { get; }
 
         void LoadEntity(Scriptset scriptset, Scriptset.EntityRow entity);
     }
