@@ -2,33 +2,23 @@
  * Asks for a new question about one entity type. OK stays disabled while the question is blank;
  * AttributeName gives it without surrounding spaces.
  */
-using System;
+using MyNovel.Properties;
 
 namespace MyNovel
 {
-    public partial class AddAttributeDialog : DevExpress.XtraEditors.XtraForm
+    public class AddAttributeDialog : EnterNameDialog
     {
+        // For example "Character" gives "... to ask about characters".
         public AddAttributeDialog(string entityType)
+            : base("Add question", Resources.AddAttribute128,
+                   string.Format("Enter a new question to ask about {0}:", Plural.Of(entityType).ToLower()),
+                   "attributeName")
         {
-            InitializeComponent();
-            // For example "Character" gives "... to ask about characters".
-            promptLabel.Text = string.Format(promptLabel.Text, Plural.Of(entityType).ToLower());
-            UpdateButtons();
         }
 
         public string AttributeName
         {
-            get { return attributeName.Text.Trim(); }
-        }
-
-        private void attributeName_EditValueChanged(object sender, EventArgs e)
-        {
-            UpdateButtons();
-        }
-
-        private void UpdateButtons()
-        {
-            okButton.Enabled = AttributeName.Length > 0;
+            get { return EnteredName; }
         }
     }
 }

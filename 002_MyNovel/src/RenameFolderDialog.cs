@@ -2,32 +2,21 @@
  * Asks for a new name for an explorer folder. The caller sets Folder to the current name and reads
  * it back after OK, which stays disabled while the name is blank.
  */
-using System;
+using MyNovel.Properties;
 
 namespace MyNovel
 {
-    public partial class RenameFolderDialog : DevExpress.XtraEditors.XtraForm
+    public class RenameFolderDialog : EnterNameDialog
     {
         public RenameFolderDialog()
+            : base("Rename folder", Resources.Rename, "Enter the new name of the folder:", "folderName")
         {
-            InitializeComponent();
-            UpdateButtons();
         }
 
         public string Folder
         {
-            get { return folderName.Text.Trim(); }
-            set { folderName.Text = value; }
-        }
-
-        private void folderName_EditValueChanged(object sender, EventArgs e)
-        {
-            UpdateButtons();
-        }
-
-        private void UpdateButtons()
-        {
-            okButton.Enabled = Folder.Length > 0;
+            get { return EnteredName; }
+            set { EnteredName = value; }
         }
     }
 }
