@@ -5,7 +5,7 @@ using Xunit;
 
 namespace MyNovel.Tests
 {
-    // Jobs 22, 26 and 27 through ChapterEditor, as AddChapterDialog and the properties pane use it
+    // Jobs 22, 26, 27 and 31 through ChapterEditor, as AddChapterDialog and the properties pane use it
     // (both dialog and pane host WPF or MainForm, which Mono can't load).
     [Collection("WinForms")]
     public class ChapterJobTests
@@ -76,6 +76,15 @@ namespace MyNovel.Tests
             Assert.Equal(new[] { "Storm", "Wedding" }, one.GetChapterPlanRows().Select(p => p.EntityRow.Name).OrderBy(n => n));
             Assert.Equal("at sea", scriptset.ChapterPlan.FindByEntityID(storm.EntityID).MoreInformation);
             Assert.Same(two, scriptset.ChapterPlan.FindByEntityID(funeral.EntityID).ChapterRow);
+
+            // Job 31: removing the chapter, as MainForm.Remove does, takes its plan and text along
+            // and leaves the events.
+            scriptset.ChapterText.AddChapterTextRow(one, @"{\rtf1 Rain.}");
+            one.Delete();
+            scriptset.AcceptChanges();
+            Assert.Same(funeral, scriptset.ChapterPlan.Single().EntityRow);
+            Assert.Equal(0, scriptset.ChapterText.Count);
+            Assert.Equal(3, scriptset.Entity.Count);
         }
     }
 }
