@@ -676,6 +676,7 @@ namespace MyNovel {
 			this.writersCircleGroup.ItemLinks.Add(this.myWritersCircleAccount);
 			this.writersCircleGroup.ItemLinks.Add(this.submitToWritersCircle);
 			this.writersCircleGroup.ItemLinks.Add(this.mySubmissions);
+			this.writersCircleGroup.ItemLinks.Add(this.forgetWritersCircleCredentials);
 			this.writersCircleGroup.Name = "writersCircleGroup";
 			this.writersCircleGroup.ShowCaptionButton = false;
 			this.writersCircleGroup.Text = "My writers circle";

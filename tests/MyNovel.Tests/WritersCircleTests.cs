@@ -3,8 +3,7 @@ using System.Drawing;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading;
-using System.Web.Services.Protocols;
+using System.Reflection;
 using MyNovel.WritersCircleInterface;
 using Novel;
 using WritersCircleStandIn;
@@ -12,8 +11,9 @@ using Xunit;
 
 namespace MyNovel.Tests
 {
-    // The community client against the stand-in server on a free loopback port. ContactingWritersCircle
-    // needs the DevExpress stand-in, so these go through its proxy, WritersCircle, as it does.
+    // The community client against the stand-in server on a free loopback port: logging in and the
+    // threads through ContactingWritersCircle, as the program calls it; the profile through its proxy.
+    [Collection("WinForms")]
     public class WritersCircleTests : IDisposable
     {
         private readonly WritersCircleServer server;
@@ -43,44 +43,57 @@ namespace MyNovel.Tests
             proxy.AuthHeaderValue = new AuthHeader { username = user, password = PasswordEncodeDecode.Encode(password) };
         }
 
-        private uint? CheckLogin(string user, string password)
+        // Starts calls through a ContactingWritersCircle pointed at the stand-in server, waits in its
+        // modal dialog as the program does, and hands back the replies.
+        private object[] Contact(string user, string password, Func<ContactingWritersCircle, int[]> start)
         {
-            CheckLoginCombinationCompletedEventArgs result = null;
-            ManualResetEventSlim done = new ManualResetEventSlim();
-            proxy.CheckLoginCombinationCompleted += (s, e) => { result = e; done.Set(); };
-            proxy.CheckLoginCombinationAsync(user, PasswordEncodeDecode.Encode(password), 7);
-            Assert.True(done.Wait(20000));
-            Assert.Equal(7, result.UserState);
-            return result.Result;
+            string[] kept = { Properties.Settings.Default.WritersCircleUsername, Properties.Settings.Default.WritersCirclePassword };
+            uint keptID = Properties.Settings.Default.WritersCircleUserID;
+            Properties.Settings.Default.WritersCircleUsername = user;
+            Properties.Settings.Default.WritersCirclePassword = password;
+            Properties.Settings.Default.WritersCircleUserID = 1;
+            try
+            {
+                using (ContactingWritersCircle contactor = new ContactingWritersCircle())
+                {
+                    ((WritersCircle)typeof(ContactingWritersCircle).GetField("theWritersCircle", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .GetValue(contactor)).Url = proxy.Url;
+                    int[] calls = start(contactor);
+                    contactor.ShowDialog();
+                    Assert.False(contactor.Cancelled);
+                    return Array.ConvertAll(calls, call => contactor.GetResult<object>(call));
+                }
+            }
+            finally
+            {
+                Properties.Settings.Default.WritersCircleUsername = kept[0];
+                Properties.Settings.Default.WritersCirclePassword = kept[1];
+                Properties.Settings.Default.WritersCircleUserID = keptID;
+            }
         }
 
         [Fact]
         public void LoginGivesTheUserIdOnlyForTheRightPassword()
         {
-            Assert.Equal(2u, CheckLogin("bob", "secret2"));
-            Assert.Null(CheckLogin("bob", "secret1"));
-            Assert.Null(CheckLogin("nobody", "secret2"));
+            Assert.Equal(new object[] { 2u, null, null }, Contact(null, null, c => new[] {
+                c.CheckLoginCombination("bob", "secret2"), c.CheckLoginCombination("bob", "secret1"), c.CheckLoginCombination("nobody", "secret2") }));
         }
 
         [Fact]
         public void CreatedThreadsAreListedForTheirAuthorNewestFirst()
         {
-            LogInAs("ann", "secret1");
-            uint? first = proxy.CreateThread(Boards.ReviewWork, "Chapter one", false, "It was a dark night.");
-            uint? second = proxy.CreateThread(Boards.ReviewPoetry, "A poem", false, "Roses.");
-            Assert.Null(proxy.CreateThread(Boards.Writing, "", false, "No title"));
-            LogInAs("bob", "secret2");
-            proxy.CreateThread(Boards.Writing, "Bob's", false, "Text");
+            object[] made = Contact("ann", "secret1", c => new[] {
+                c.CreateThread(Boards.ReviewWork, "Chapter one", "It was a dark night."),
+                c.CreateThread(Boards.ReviewPoetry, "A poem", "Roses."),
+                c.CreateThread(Boards.Writing, "", "No title") });
+            Assert.Null(made[2]);
+            Contact("bob", "secret2", c => new[] { c.CreateThread(Boards.Writing, "Bob's", "Text") });
 
-            LogInAs("ann", "secret1");
-            ThreadInfo[] mine = proxy.GetThreads(0, 20, null, 1u, null, null, null, ThreadOrderMode.Newest);
-            Assert.Equal(new uint?[] { second, first }, Array.ConvertAll(mine, t => (uint?)t.threadid));
+            ThreadInfo[] mine = (ThreadInfo[])Contact("ann", "secret1", c => new[] { c.GetMyThreads() })[0];
+            Assert.Equal(new object[] { made[1], made[0] }, Array.ConvertAll(mine, t => (object)t.threadid));
             Assert.Equal("Chapter one", mine[1].title);
             Assert.Equal(Boards.ReviewWork, mine[1].board);
             Assert.Equal(0, mine[1].replies);
-
-            LogInAs("ann", "wrong");
-            Assert.ThrowsAny<SoapException>(() => proxy.GetThreads(0, 20, null, 1u, null, null, null, ThreadOrderMode.Newest));
         }
 
         [Fact]

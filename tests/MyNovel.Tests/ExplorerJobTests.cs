@@ -1,0 +1,88 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using DevExpress.XtraBars;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+using Xunit;
+
+namespace MyNovel.Tests
+{
+    // The expert explorer loads under Mono, but its Update* methods read the scriptset from
+    // Program.TheForm and a focus change opens the item in MainForm, which Mono can't load. So the
+    // rows are placed as UpdateChapters places them, and nothing is focused.
+    [Collection("WinForms")]
+    public class ExplorerJobTests
+    {
+        private static TreeListNode Place(ExpertNovelExplorer explorer, TreeListNode root, string name, string path, object row)
+        {
+            TreeList tree = (TreeList)explorer.Controls.Find("expertTree", true)[0];
+            TreeListNode node = tree.AppendNode(new object[] { name }, explorer.MakeParentFolderFromPath(root, path));
+            node.Tag = row;
+            return node;
+        }
+
+        [Fact]
+        public void FolderPathsBuildSharedFoldersAndAreWrittenBackAfterAMoveAndARename()
+        {
+            Scriptset scriptset = new Scriptset();
+            string drafts = Guid.NewGuid() + "¦Drafts", old = Guid.NewGuid() + "¦Old";
+            Scriptset.ChapterRow arrival = scriptset.Chapter.AddChapterRow(4, "Arrival", "", "", 0, "", 0, -1, -1, 0);
+            Scriptset.ChapterRow storm = scriptset.Chapter.AddChapterRow(7, "Storm", "", "", 0, drafts + "¬" + old, 0, -1, -1, 0);
+            Scriptset.ChapterRow calm = scriptset.Chapter.AddChapterRow(9, "Calm", "", "", 0, drafts + "¬no folder", 0, -1, -1, 0);
+            using (ExpertNovelExplorer explorer = new ExpertNovelExplorer())
+            {
+                TreeListNode chapters = explorer.AllTreeNodes.First();
+                foreach (Scriptset.ChapterRow chapter in new[] { arrival, storm, calm })
+                    Place(explorer, chapters, chapter.Name, chapter.TreePath, chapter);
+
+                TreeListNode draftsNode = explorer.GetChapterNode(calm).ParentNode;
+                Assert.Equal("Drafts", draftsNode.GetValue(0));
+                Assert.Same(draftsNode, explorer.GetChapterNode(storm).ParentNode.ParentNode);
+                Assert.Same(chapters, explorer.GetChapterNode(arrival).ParentNode);
+
+                explorer.UpdatePathsAndOrders();
+                Assert.Equal(new[] { "", drafts + "¬" + old, drafts }, new[] { arrival.TreePath, storm.TreePath, calm.TreePath });
+                Assert.Equal(new[] { 0, 1, 2 }, new[] { arrival.ChapterNumber, storm.ChapterNumber, calm.ChapterNumber });
+
+                // As a rename and a drop onto the root do before they write the tree back.
+                draftsNode.SetValue(0, "Early");
+                draftsNode.TreeList.MoveNode(explorer.GetChapterNode(arrival), chapters);
+                explorer.UpdatePathsAndOrders();
+                Assert.Equal(new[] { "", drafts.Replace("Drafts", "Early") + "¬" + old, drafts.Replace("Drafts", "Early") },
+                             new[] { arrival.TreePath, storm.TreePath, calm.TreePath });
+                Assert.Equal(new[] { 2, 0, 1 }, new[] { arrival.ChapterNumber, storm.ChapterNumber, calm.ChapterNumber });
+            }
+        }
+
+        [Fact]
+        public void ChapterShortcutsLeadToTheirEventsAndFindHidesItemsNotNamedSo()
+        {
+            Scriptset scriptset = new Scriptset();
+            Scriptset.ChapterRow arrival = scriptset.Chapter.AddChapterRow(0, "Arrival", "", "", 0, "", 0, -1, -1, 0);
+            Scriptset.EntityRow storm = scriptset.Entity.AddEntityRow("Event", "Storm", "", "", "", 0, "");
+            Scriptset.EntityRow calm = scriptset.Entity.AddEntityRow("Event", "Calm", "", "", "", 1, "");
+            scriptset.ChapterPlan.AddChapterPlanRow(arrival, storm, "");
+            using (ExpertNovelExplorer explorer = new ExpertNovelExplorer())
+            {
+                TreeListNode[] roots = explorer.AllTreeNodes.Where(n => n.ParentNode == null).ToArray();
+                TreeListNode chapterNode = Place(explorer, roots[0], "Arrival", "", arrival);
+                TreeListNode stormNode = Place(explorer, roots[2], "Storm", "", storm);
+                TreeListNode calmNode = Place(explorer, roots[2], "Calm", "", calm);
+
+                explorer.UpdateEntityRelationships(chapterNode, arrival);
+                TreeListNode shortcut = chapterNode.Nodes.Single();
+                Assert.Equal("Storm", shortcut.GetValue(0));
+                Assert.True(shortcut.Visible); // "Show relationships" starts down
+                Assert.Same(shortcut, explorer.GetShortcutNode(new Shortcut(arrival, storm)));
+                Assert.Same(stormNode, explorer.GetEntityNode((Scriptset.EntityRow)((Shortcut)shortcut.Tag).To));
+
+                BarEditItem find = (BarEditItem)typeof(ExpertNovelExplorer).GetField("searchCommand", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(explorer);
+                find.EditValue = "sTO";
+                Assert.Equal(new[] { false, true, false, true }, new[] { chapterNode.Visible, stormNode.Visible, calmNode.Visible, roots[0].Visible });
+                find.EditValue = "";
+                Assert.True(chapterNode.Visible && calmNode.Visible);
+            }
+        }
+    }
+}
