@@ -1,0 +1,62 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+using Xunit;
+
+namespace MyNovel.Tests
+{
+    [Collection("WinForms")]
+    public class EntityJobTests
+    {
+        // Answers the next relationship dialog, once it shows: notes the entities it offers, picks
+        // the one named and presses OK.
+        private static void PickInNextDialog(string name, string moreInformation, Action<string[]> offered)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                AddOrEditRelationshipDialog dialog = Application.OpenForms.OfType<AddOrEditRelationshipDialog>().FirstOrDefault(f => f.Visible);
+                if (dialog != null)
+                {
+                    timer.Dispose();
+                    TreeList tree = (TreeList)dialog.Controls.Find("expertTree", true)[0];
+                    TreeListNode[] entities = dialog.AllTreeNodes.Where(n => n.Tag is Scriptset.EntityRow).ToArray();
+                    offered(entities.Select(n => n.GetDisplayText(0)).ToArray());
+                    tree.FocusedNode = entities.First(n => n.GetDisplayText(0) == name);
+                    dialog.Controls.Find("moreInformation", true)[0].Text = moreInformation;
+                    ((Button)dialog.Controls.Find("okButton", true)[0]).PerformClick();
+                }
+            };
+            timer.Start();
+        }
+
+        [Fact]
+        public void RelationshipPickedInTheDialogIsSavedAndNoLongerOffered()
+        {
+            Scriptset scriptset = new Scriptset();
+            Scriptset.EntityRow anna = scriptset.Entity.AddEntityRow("Character", "Anna", "", "", "", 0, "");
+            Scriptset.EntityRow quay = scriptset.Entity.AddEntityRow("Place", "Quay", "", "", "", 0, "");
+            scriptset.Entity.AddEntityRow("Thing", "Rope", "", "", "", 0, "");
+            string[] first = null, second = null;
+            using (Form host = new Form())
+            {
+                RelationshipList list = new RelationshipList();
+                host.Controls.Add(list);
+                host.Show();
+                list.LoadAgainstEntity(scriptset, anna, "Character");
+
+                PickInNextDialog("Quay", "Lives by it", names => first = names);
+                Assert.Equal(quay.EntityID, list.AddRelationship());
+                PickInNextDialog("Rope", "", names => second = names);
+                list.AddRelationship();
+                list.SaveAgainstEntity(scriptset, anna);
+            }
+            Assert.Equal(new[] { "Quay", "Rope" }, first);
+            Assert.Equal(new[] { "Rope" }, second);
+            Assert.Equal(new[] { "Quay:Lives by it:0", "Rope::1" },
+                         anna.GetRelatedEntityRowsByFK_Entity_RelatedEntity().Select(r => scriptset.Entity.FindByEntityID(r.EntityID2).Name + ":" + r.MoreInformation + ":" + r.Order));
+        }
+    }
+}
