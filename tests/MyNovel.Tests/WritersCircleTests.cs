@@ -5,19 +5,18 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using MyNovel.WritersCircleInterface;
-using Novel;
 using WritersCircleStandIn;
 using Xunit;
 
 namespace MyNovel.Tests
 {
-    // The community client against the stand-in server on a free loopback port: logging in and the
-    // threads through ContactingWritersCircle, as the program calls it; the profile through its proxy.
+    // The community client, ContactingWritersCircle, as the program calls it, against the stand-in
+    // server on a free loopback port.
     [Collection("WinForms")]
     public class WritersCircleTests : IDisposable
     {
         private readonly WritersCircleServer server;
-        private readonly WritersCircle proxy = new WritersCircle();
+        private readonly string url;
 
         public WritersCircleTests()
         {
@@ -29,18 +28,12 @@ namespace MyNovel.Tests
             server.AddAccount("ann", "secret1");
             server.AddAccount("bob", "secret2");
             server.Start();
-            proxy.Url = server.Address + "WritersCircle.asmx";
+            url = server.Address + "WritersCircle.asmx";
         }
 
         public void Dispose()
         {
-            proxy.Dispose();
             server.Dispose();
-        }
-
-        private void LogInAs(string user, string password)
-        {
-            proxy.AuthHeaderValue = new AuthHeader { username = user, password = PasswordEncodeDecode.Encode(password) };
         }
 
         // Starts calls through a ContactingWritersCircle pointed at the stand-in server, waits in its
@@ -57,7 +50,7 @@ namespace MyNovel.Tests
                 using (ContactingWritersCircle contactor = new ContactingWritersCircle())
                 {
                     ((WritersCircle)typeof(ContactingWritersCircle).GetField("theWritersCircle", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .GetValue(contactor)).Url = proxy.Url;
+                        .GetValue(contactor)).Url = url;
                     int[] calls = start(contactor);
                     contactor.ShowDialog();
                     Assert.False(contactor.Cancelled);
@@ -82,10 +75,9 @@ namespace MyNovel.Tests
         [Fact]
         public void CreatedThreadsAreListedForTheirAuthorNewestFirst()
         {
-            object[] made = Contact("ann", "secret1", c => new[] {
-                c.CreateThread(Boards.ReviewWork, "Chapter one", "It was a dark night."),
-                c.CreateThread(Boards.ReviewPoetry, "A poem", "Roses."),
-                c.CreateThread(Boards.Writing, "", "No title") });
+            // One thread a dialog, as WritersCircleSubmit sends it.
+            object[] made = Array.ConvertAll(new[] { new[] { "Chapter one", "It was a dark night." }, new[] { "A poem", "Roses." }, new[] { "", "No title" } },
+                t => Contact("ann", "secret1", c => new[] { c.CreateThread(t[0] == "A poem" ? Boards.ReviewPoetry : Boards.ReviewWork, t[0], t[1]) })[0]);
             Assert.Null(made[2]);
             Contact("bob", "secret2", c => new[] { c.CreateThread(Boards.Writing, "Bob's", "Text") });
 
@@ -99,27 +91,17 @@ namespace MyNovel.Tests
         [Fact]
         public void ProfileChangesComeBackInTheDataCache()
         {
-            LogInAs("ann", "secret1");
-            using (WritersCircleDataCache countries = proxy.GetCountries())
-                Assert.Contains(countries.CountriesTable, r => r.country == "FR" && r.countryname == "France");
-
-            Assert.True(proxy.ChangeLocation("Lyon", "FR"));
-            Assert.True(proxy.ChangeFeatured(true, "annwrites"));
+            // As WritersCircleUserInfo applies its fields in one batch and fetches them again.
             using (Bitmap picture = new Bitmap(4, 3))
-            using (MemoryStream png = new MemoryStream())
-            {
-                picture.Save(png, System.Drawing.Imaging.ImageFormat.Png);
-                Assert.True(proxy.ChangeUserImage(png.ToArray()));
-            }
+                Assert.Equal(new object[] { true, true, true, true }, Contact("ann", "secret1", c => new[] {
+                    c.ChangeLocation("Lyon", "FR"), c.ChangeUserInfo("Writes at night"), c.ChangeFeatured(true, "annwrites"), c.ChangeImage(picture) }));
 
-            using (WritersCircleDataCache info = proxy.GetAuthorInfo())
-            {
-                WritersCircleDataCache.AuthorsTableRow row = info.AuthorsTable[0];
-                Assert.Equal(new[] { "Lyon", "FR", "France", "annwrites" }, new[] { row.usercity, row.usercountry, row.usercountryname, row.sitename });
-                Assert.True(row.featured);
-            }
-            using (WritersCircleDataCache image = proxy.GetAuthorImage())
-            using (Image picture = Image.FromStream(new MemoryStream(image.AuthorsTable[0].userimage)))
+            object[] fetched = Contact("ann", "secret1", c => new[] { c.GetCountries(), c.GetUserInfo(), c.GetUserImage() });
+            Assert.Contains(((WritersCircleDataCache)fetched[0]).CountriesTable, r => r.country == "FR" && r.countryname == "France");
+            WritersCircleDataCache.AuthorsTableRow row = ((WritersCircleDataCache)fetched[1]).AuthorsTable[0];
+            Assert.Equal(new[] { "Lyon", "FR", "France", "Writes at night", "annwrites" }, new[] { row.usercity, row.usercountry, row.usercountryname, row.userinfo, row.sitename });
+            Assert.True(row.featured);
+            using (Image picture = Image.FromStream(new MemoryStream(((WritersCircleDataCache)fetched[2]).AuthorsTable[0].userimage)))
                 Assert.Equal(new Size(4, 3), picture.Size);
         }
     }
