@@ -1,10 +1,38 @@
+using System.Linq;
+using System.Windows.Forms;
 using MyNovel.Properties;
 using Xunit;
 
 namespace MyNovel.Tests
 {
+    [Collection("WinForms")]
     public class LicenceJobTests
     {
+        // The purchase prompt, as saving and the preview's print, export and e-mail show it: only
+        // its buy button asks for the buy page.
+        [Theory]
+        [InlineData("closeButton", false)]
+        [InlineData("buyButton", true)]
+        public void PurchasePromptAsksForTheBuyPageOnlyThroughItsBuyButton(string button, bool howToBuy)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                KnobbleDialog shown = Application.OpenForms.OfType<KnobbleDialog>().FirstOrDefault(f => f.Visible);
+                if (shown != null)
+                {
+                    timer.Dispose();
+                    ((Button)shown.Controls.Find(button, true)[0]).PerformClick();
+                }
+            };
+            timer.Start();
+            using (KnobbleDialog knobble = new KnobbleDialog())
+            {
+                knobble.ShowDialog();
+                Assert.Equal(howToBuy, knobble.ShowMeHowToBuy);
+            }
+        }
+
         // No key is made here: the edition stays unregistered with no stored key and with a stored
         // value that is not one, whether plain text or Base64 that does not decrypt.
         [Theory]
