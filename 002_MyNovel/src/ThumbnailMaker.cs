@@ -34,11 +34,13 @@ namespace MyNovel
         }
 
         /// <summary>
-        /// A size by size thumbnail of an image file. Throws when the file cannot be read as an
-        /// image.
+        /// A size by size thumbnail of an image file; null when there is no such file. Throws when
+        /// the file cannot be read as an image.
         /// </summary>
         public static Image MakeThumbnail(string filename, int size, Color background)
         {
+            if (!File.Exists(filename))
+                return null;
             DateTime written = File.GetLastWriteTime(filename);
             CacheEntry entry;
             if (cache.TryGetValue(Key(filename, size), out entry) && entry.Date == written)

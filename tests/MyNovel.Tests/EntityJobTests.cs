@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraTreeList;
@@ -57,6 +59,33 @@ namespace MyNovel.Tests
             Assert.Equal(new[] { "Rope" }, second);
             Assert.Equal(new[] { "Quay:Lives by it:0", "Rope::1" },
                          anna.GetRelatedEntityRowsByFK_Entity_RelatedEntity().Select(r => scriptset.Entity.FindByEntityID(r.EntityID2).Name + ":" + r.MoreInformation + ":" + r.Order));
+        }
+
+        // A novel opened where one of its pictures is gone: the strip shows the others and keeps
+        // only them when saved.
+        [Fact]
+        public void PictureStripSkipsAPictureWhoseFileIsGone()
+        {
+            string picture = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+            using (Bitmap bitmap = new Bitmap(8, 6))
+                bitmap.Save(picture);
+            try
+            {
+                Scriptset scriptset = new Scriptset();
+                Scriptset.EntityRow quay = scriptset.Entity.AddEntityRow("Place", "Quay", "", "", "", 0, "");
+                scriptset.EntityImage.AddEntityImageRow(quay, picture + ".gone");
+                scriptset.EntityImage.AddEntityImageRow(quay, picture);
+                using (PictureStrip strip = new PictureStrip())
+                {
+                    strip.LoadAgainstEntity(quay);
+                    strip.SaveAgainstEntity(scriptset, quay);
+                }
+                Assert.Equal(new[] { picture }, quay.GetEntityImageRows().Select(r => r.Filename));
+            }
+            finally
+            {
+                File.Delete(picture);
+            }
         }
     }
 }
