@@ -87,5 +87,35 @@ namespace MyNovel.Tests
                 File.Delete(picture);
             }
         }
+
+        [Fact]
+        public void ResearchLinkRemovedAfterTheWarningLeavesTheOthersSaved()
+        {
+            Scriptset scriptset = new Scriptset();
+            Scriptset.ChapterRow arrival = scriptset.Chapter.AddChapterRow(0, "Arrival", "", "", 0, "", 0, -1, -1, 0);
+            scriptset.ChapterResearch.AddChapterResearchRow(arrival, "Harbours", "http://harbours.example/");
+            scriptset.ChapterResearch.AddChapterResearchRow(arrival, "Tides", "http://tides.example/");
+            using (ResearchList list = new ResearchList())
+            {
+                list.LoadAgainstChapter(arrival);
+                TreeList links = (TreeList)list.Controls.Find("linkView", true)[0];
+                links.FocusedNode = links.Nodes[0];
+                Timer timer = new Timer { Interval = 50 };
+                timer.Tick += (sender, e) =>
+                {
+                    RemoveWarningDialog warning = Application.OpenForms.OfType<RemoveWarningDialog>().FirstOrDefault(f => f.Visible);
+                    if (warning != null)
+                    {
+                        timer.Dispose();
+                        ((Button)warning.Controls.Find("removeAnyway", true)[0]).PerformClick();
+                    }
+                };
+                timer.Start();
+                typeof(ResearchList).GetMethod("removeLinkButton_ItemClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(list, new object[] { null, null });
+                list.SaveAgainstChapter(scriptset, arrival);
+            }
+            Assert.Equal(new[] { "Tides http://tides.example/" }, arrival.GetChapterResearchRows().Select(r => r.Title + " " + r.Url));
+        }
     }
 }
