@@ -22,6 +22,11 @@ namespace MyNovel.Tests
             return node;
         }
 
+        private static object Member(ExpertNovelExplorer explorer, string name)
+        {
+            return typeof(ExpertNovelExplorer).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(explorer);
+        }
+
         [Fact]
         public void FolderPathsBuildSharedFoldersAndAreWrittenBackAfterAMoveAndARename()
         {
@@ -77,11 +82,16 @@ namespace MyNovel.Tests
                 Assert.Same(shortcut, explorer.GetShortcutNode(new Shortcut(arrival, storm)));
                 Assert.Same(stormNode, explorer.GetEntityNode((Scriptset.EntityRow)((Shortcut)shortcut.Tag).To));
 
-                BarEditItem find = (BarEditItem)typeof(ExpertNovelExplorer).GetField("searchCommand", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(explorer);
+                BarEditItem find = (BarEditItem)Member(explorer, "searchCommand");
                 find.EditValue = "sTO";
                 Assert.Equal(new[] { false, true, false, true }, new[] { chapterNode.Visible, stormNode.Visible, calmNode.Visible, roots[0].Visible });
                 find.EditValue = "";
                 Assert.True(chapterNode.Visible && calmNode.Visible);
+
+                // Releasing "Show relationships" hides the shortcuts and nothing else.
+                ((BarButtonItem)Member(explorer, "showRelationships")).Down = false;
+                typeof(ExpertNovelExplorer).GetMethod("showRelationships_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(explorer, new object[] { null, null });
+                Assert.Equal(new[] { false, true }, new[] { shortcut.Visible, chapterNode.Visible });
             }
         }
     }
