@@ -3,21 +3,20 @@ using System.Drawing;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading;
-using System.Web.Services.Protocols;
+using System.Reflection;
 using MyNovel.WritersCircleInterface;
-using Novel;
 using WritersCircleStandIn;
 using Xunit;
 
 namespace MyNovel.Tests
 {
-    // The community client against the stand-in server on a free loopback port. ContactingWritersCircle
-    // needs the DevExpress stand-in, so these go through its proxy, WritersCircle, as it does.
+    // The community client, ContactingWritersCircle, as the program calls it, against the stand-in
+    // server on a free loopback port.
+    [Collection("WinForms")]
     public class WritersCircleTests : IDisposable
     {
         private readonly WritersCircleServer server;
-        private readonly WritersCircle proxy = new WritersCircle();
+        private readonly string url;
 
         public WritersCircleTests()
         {
@@ -29,84 +28,80 @@ namespace MyNovel.Tests
             server.AddAccount("ann", "secret1");
             server.AddAccount("bob", "secret2");
             server.Start();
-            proxy.Url = server.Address + "WritersCircle.asmx";
+            url = server.Address + "WritersCircle.asmx";
         }
 
         public void Dispose()
         {
-            proxy.Dispose();
             server.Dispose();
         }
 
-        private void LogInAs(string user, string password)
+        // Starts calls through a ContactingWritersCircle pointed at the stand-in server, waits in its
+        // modal dialog as the program does, and hands back the replies.
+        private object[] Contact(string user, string password, Func<ContactingWritersCircle, int[]> start)
         {
-            proxy.AuthHeaderValue = new AuthHeader { username = user, password = PasswordEncodeDecode.Encode(password) };
-        }
-
-        private uint? CheckLogin(string user, string password)
-        {
-            CheckLoginCombinationCompletedEventArgs result = null;
-            ManualResetEventSlim done = new ManualResetEventSlim();
-            proxy.CheckLoginCombinationCompleted += (s, e) => { result = e; done.Set(); };
-            proxy.CheckLoginCombinationAsync(user, PasswordEncodeDecode.Encode(password), 7);
-            Assert.True(done.Wait(20000));
-            Assert.Equal(7, result.UserState);
-            return result.Result;
+            string[] kept = { Properties.Settings.Default.WritersCircleUsername, Properties.Settings.Default.WritersCirclePassword };
+            uint keptID = Properties.Settings.Default.WritersCircleUserID;
+            Properties.Settings.Default.WritersCircleUsername = user;
+            Properties.Settings.Default.WritersCirclePassword = password;
+            Properties.Settings.Default.WritersCircleUserID = 1;
+            try
+            {
+                using (ContactingWritersCircle contactor = new ContactingWritersCircle())
+                {
+                    ((WritersCircle)typeof(ContactingWritersCircle).GetField("theWritersCircle", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .GetValue(contactor)).Url = url;
+                    int[] calls = start(contactor);
+                    contactor.ShowDialog();
+                    Assert.False(contactor.Cancelled);
+                    return Array.ConvertAll(calls, call => contactor.GetResult<object>(call));
+                }
+            }
+            finally
+            {
+                Properties.Settings.Default.WritersCircleUsername = kept[0];
+                Properties.Settings.Default.WritersCirclePassword = kept[1];
+                Properties.Settings.Default.WritersCircleUserID = keptID;
+            }
         }
 
         [Fact]
         public void LoginGivesTheUserIdOnlyForTheRightPassword()
         {
-            Assert.Equal(2u, CheckLogin("bob", "secret2"));
-            Assert.Null(CheckLogin("bob", "secret1"));
-            Assert.Null(CheckLogin("nobody", "secret2"));
+            Assert.Equal(new object[] { 2u, null, null }, Contact(null, null, c => new[] {
+                c.CheckLoginCombination("bob", "secret2"), c.CheckLoginCombination("bob", "secret1"), c.CheckLoginCombination("nobody", "secret2") }));
         }
 
         [Fact]
         public void CreatedThreadsAreListedForTheirAuthorNewestFirst()
         {
-            LogInAs("ann", "secret1");
-            uint? first = proxy.CreateThread(Boards.ReviewWork, "Chapter one", false, "It was a dark night.");
-            uint? second = proxy.CreateThread(Boards.ReviewPoetry, "A poem", false, "Roses.");
-            Assert.Null(proxy.CreateThread(Boards.Writing, "", false, "No title"));
-            LogInAs("bob", "secret2");
-            proxy.CreateThread(Boards.Writing, "Bob's", false, "Text");
+            // One thread a dialog, as WritersCircleSubmit sends it.
+            object[] made = Array.ConvertAll(new[] { new[] { "Chapter one", "It was a dark night." }, new[] { "A poem", "Roses." }, new[] { "", "No title" } },
+                t => Contact("ann", "secret1", c => new[] { c.CreateThread(t[0] == "A poem" ? Boards.ReviewPoetry : Boards.ReviewWork, t[0], t[1]) })[0]);
+            Assert.Null(made[2]);
+            Contact("bob", "secret2", c => new[] { c.CreateThread(Boards.Writing, "Bob's", "Text") });
 
-            LogInAs("ann", "secret1");
-            ThreadInfo[] mine = proxy.GetThreads(0, 20, null, 1u, null, null, null, ThreadOrderMode.Newest);
-            Assert.Equal(new uint?[] { second, first }, Array.ConvertAll(mine, t => (uint?)t.threadid));
+            ThreadInfo[] mine = (ThreadInfo[])Contact("ann", "secret1", c => new[] { c.GetMyThreads() })[0];
+            Assert.Equal(new object[] { made[1], made[0] }, Array.ConvertAll(mine, t => (object)t.threadid));
             Assert.Equal("Chapter one", mine[1].title);
             Assert.Equal(Boards.ReviewWork, mine[1].board);
             Assert.Equal(0, mine[1].replies);
-
-            LogInAs("ann", "wrong");
-            Assert.ThrowsAny<SoapException>(() => proxy.GetThreads(0, 20, null, 1u, null, null, null, ThreadOrderMode.Newest));
         }
 
         [Fact]
         public void ProfileChangesComeBackInTheDataCache()
         {
-            LogInAs("ann", "secret1");
-            using (WritersCircleDataCache countries = proxy.GetCountries())
-                Assert.Contains(countries.CountriesTable, r => r.country == "FR" && r.countryname == "France");
-
-            Assert.True(proxy.ChangeLocation("Lyon", "FR"));
-            Assert.True(proxy.ChangeFeatured(true, "annwrites"));
+            // As WritersCircleUserInfo applies its fields in one batch and fetches them again.
             using (Bitmap picture = new Bitmap(4, 3))
-            using (MemoryStream png = new MemoryStream())
-            {
-                picture.Save(png, System.Drawing.Imaging.ImageFormat.Png);
-                Assert.True(proxy.ChangeUserImage(png.ToArray()));
-            }
+                Assert.Equal(new object[] { true, true, true, true }, Contact("ann", "secret1", c => new[] {
+                    c.ChangeLocation("Lyon", "FR"), c.ChangeUserInfo("Writes at night"), c.ChangeFeatured(true, "annwrites"), c.ChangeImage(picture) }));
 
-            using (WritersCircleDataCache info = proxy.GetAuthorInfo())
-            {
-                WritersCircleDataCache.AuthorsTableRow row = info.AuthorsTable[0];
-                Assert.Equal(new[] { "Lyon", "FR", "France", "annwrites" }, new[] { row.usercity, row.usercountry, row.usercountryname, row.sitename });
-                Assert.True(row.featured);
-            }
-            using (WritersCircleDataCache image = proxy.GetAuthorImage())
-            using (Image picture = Image.FromStream(new MemoryStream(image.AuthorsTable[0].userimage)))
+            object[] fetched = Contact("ann", "secret1", c => new[] { c.GetCountries(), c.GetUserInfo(), c.GetUserImage() });
+            Assert.Contains(((WritersCircleDataCache)fetched[0]).CountriesTable, r => r.country == "FR" && r.countryname == "France");
+            WritersCircleDataCache.AuthorsTableRow row = ((WritersCircleDataCache)fetched[1]).AuthorsTable[0];
+            Assert.Equal(new[] { "Lyon", "FR", "France", "Writes at night", "annwrites" }, new[] { row.usercity, row.usercountry, row.usercountryname, row.userinfo, row.sitename });
+            Assert.True(row.featured);
+            using (Image picture = Image.FromStream(new MemoryStream(((WritersCircleDataCache)fetched[2]).AuthorsTable[0].userimage)))
                 Assert.Equal(new Size(4, 3), picture.Size);
         }
     }

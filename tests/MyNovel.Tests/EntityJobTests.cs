@@ -1,0 +1,121 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+using Xunit;
+
+namespace MyNovel.Tests
+{
+    [Collection("WinForms")]
+    public class EntityJobTests
+    {
+        // Answers the next relationship dialog, once it shows: notes the entities it offers, picks
+        // the one named and presses OK.
+        private static void PickInNextDialog(string name, string moreInformation, Action<string[]> offered)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                AddOrEditRelationshipDialog dialog = Application.OpenForms.OfType<AddOrEditRelationshipDialog>().FirstOrDefault(f => f.Visible);
+                if (dialog != null)
+                {
+                    timer.Dispose();
+                    TreeList tree = (TreeList)dialog.Controls.Find("expertTree", true)[0];
+                    TreeListNode[] entities = dialog.AllTreeNodes.Where(n => n.Tag is Scriptset.EntityRow).ToArray();
+                    offered(entities.Select(n => n.GetDisplayText(0)).ToArray());
+                    tree.FocusedNode = entities.First(n => n.GetDisplayText(0) == name);
+                    dialog.Controls.Find("moreInformation", true)[0].Text = moreInformation;
+                    ((Button)dialog.Controls.Find("okButton", true)[0]).PerformClick();
+                }
+            };
+            timer.Start();
+        }
+
+        [Fact]
+        public void RelationshipPickedInTheDialogIsSavedAndNoLongerOffered()
+        {
+            Scriptset scriptset = new Scriptset();
+            Scriptset.EntityRow anna = scriptset.Entity.AddEntityRow("Character", "Anna", "", "", "", 0, "");
+            Scriptset.EntityRow quay = scriptset.Entity.AddEntityRow("Place", "Quay", "", "", "", 0, "");
+            scriptset.Entity.AddEntityRow("Thing", "Rope", "", "", "", 0, "");
+            string[] first = null, second = null;
+            using (Form host = new Form())
+            {
+                RelationshipList list = new RelationshipList();
+                host.Controls.Add(list);
+                host.Show();
+                list.LoadAgainstEntity(scriptset, anna, "Character");
+
+                PickInNextDialog("Quay", "Lives by it", names => first = names);
+                Assert.Equal(quay.EntityID, list.AddRelationship());
+                PickInNextDialog("Rope", "", names => second = names);
+                list.AddRelationship();
+                list.SaveAgainstEntity(scriptset, anna);
+            }
+            Assert.Equal(new[] { "Quay", "Rope" }, first);
+            Assert.Equal(new[] { "Rope" }, second);
+            Assert.Equal(new[] { "Quay:Lives by it:0", "Rope::1" },
+                         anna.GetRelatedEntityRowsByFK_Entity_RelatedEntity().Select(r => scriptset.Entity.FindByEntityID(r.EntityID2).Name + ":" + r.MoreInformation + ":" + r.Order));
+        }
+
+        // A novel opened where one of its pictures is gone: the strip shows the others and keeps
+        // only them when saved.
+        [Fact]
+        public void PictureStripSkipsAPictureWhoseFileIsGone()
+        {
+            string picture = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+            using (Bitmap bitmap = new Bitmap(8, 6))
+                bitmap.Save(picture);
+            try
+            {
+                Scriptset scriptset = new Scriptset();
+                Scriptset.EntityRow quay = scriptset.Entity.AddEntityRow("Place", "Quay", "", "", "", 0, "");
+                scriptset.EntityImage.AddEntityImageRow(quay, picture + ".gone");
+                scriptset.EntityImage.AddEntityImageRow(quay, picture);
+                using (PictureStrip strip = new PictureStrip())
+                {
+                    strip.LoadAgainstEntity(quay);
+                    strip.SaveAgainstEntity(scriptset, quay);
+                }
+                Assert.Equal(new[] { picture }, quay.GetEntityImageRows().Select(r => r.Filename));
+            }
+            finally
+            {
+                File.Delete(picture);
+            }
+        }
+
+        [Fact]
+        public void ResearchLinkRemovedAfterTheWarningLeavesTheOthersSaved()
+        {
+            Scriptset scriptset = new Scriptset();
+            Scriptset.ChapterRow arrival = scriptset.Chapter.AddChapterRow(0, "Arrival", "", "", 0, "", 0, -1, -1, 0);
+            scriptset.ChapterResearch.AddChapterResearchRow(arrival, "Harbours", "http://harbours.example/");
+            scriptset.ChapterResearch.AddChapterResearchRow(arrival, "Tides", "http://tides.example/");
+            using (ResearchList list = new ResearchList())
+            {
+                list.LoadAgainstChapter(arrival);
+                TreeList links = (TreeList)list.Controls.Find("linkView", true)[0];
+                links.FocusedNode = links.Nodes[0];
+                Timer timer = new Timer { Interval = 50 };
+                timer.Tick += (sender, e) =>
+                {
+                    RemoveWarningDialog warning = Application.OpenForms.OfType<RemoveWarningDialog>().FirstOrDefault(f => f.Visible);
+                    if (warning != null)
+                    {
+                        timer.Dispose();
+                        ((Button)warning.Controls.Find("removeAnyway", true)[0]).PerformClick();
+                    }
+                };
+                timer.Start();
+                typeof(ResearchList).GetMethod("removeLinkButton_ItemClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(list, new object[] { null, null });
+                list.SaveAgainstChapter(scriptset, arrival);
+            }
+            Assert.Equal(new[] { "Tides http://tides.example/" }, arrival.GetChapterResearchRows().Select(r => r.Title + " " + r.Url));
+        }
+    }
+}
