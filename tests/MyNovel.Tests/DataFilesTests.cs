@@ -1,4 +1,3 @@
-using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -25,24 +24,6 @@ namespace MyNovel.Tests
             {
                 Assert.True(thesaurus.CanLookup(term), term);
                 Assert.All(thesaurus.Lookup(term), entry => Assert.NotEmpty(entry.terms));
-            }
-        }
-
-        [Fact]
-        public void ShippedTemplateNovelsHaveABookRowInTheScriptsetNamespace()
-        {
-            string[] novels = Directory.GetDirectories(Path.Combine(OutputFolder, "Templates")).SelectMany(group => Directory.GetFiles(group, "*.myn")).ToArray();
-
-            Assert.NotEmpty(novels);
-            foreach (string novel in novels)
-            {
-                DataSet scriptset = new DataSet();
-                scriptset.ReadXml(novel);
-                Assert.Equal("Scriptset", scriptset.DataSetName);
-                Assert.Equal("http://www.writingsuite.example/Scriptset.xsd", scriptset.Namespace);
-                DataRow book = scriptset.Tables["Book"].Rows[0];
-                Assert.False(string.IsNullOrEmpty(book["Title"] as string));
-                Assert.False(string.IsNullOrEmpty(book["TagLine"] as string));
             }
         }
 

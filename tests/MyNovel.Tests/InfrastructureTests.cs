@@ -68,14 +68,5 @@ namespace MyNovel.Tests
             }
             Assert.False(filter.PreFilterMessage(ref paint));
         }
-
-        [Fact]
-        public void CipherGivesNothingForAValueThatIsNotAKey()
-        {
-            Crypto crypto = new Crypto("password", "salt of the test");
-            Assert.Equal(string.Empty, crypto.Decrypt("not a key"));
-            // Base64, but not whole cipher blocks.
-            Assert.Equal(string.Empty, crypto.Decrypt(Convert.ToBase64String(new byte[5])));
-        }
     }
 }

@@ -34,11 +34,13 @@ namespace MyNovel.Tests
         }
 
         // No key is made here: the edition stays unregistered with no stored key and with a stored
-        // value that is not one, whether plain text or Base64 that does not decrypt.
+        // value that is not one, whether plain text, Base64 that does not decrypt or Base64 that is
+        // not whole cipher blocks.
         [Theory]
         [InlineData("")]
         [InlineData("ann@example.com")]
         [InlineData("YW5uQGV4YW1wbGUuY29tAAAAAAAAAAAAAAAAAAAAAAA=")]
+        [InlineData("AAAAAAA=")]
         public void UnregisteredWithoutAKey(string stored)
         {
             string kept = Settings.Default.RegKey;

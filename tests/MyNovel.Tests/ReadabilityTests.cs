@@ -8,24 +8,20 @@ namespace MyNovel.Tests
         [Fact]
         public void FleschFiguresOfAKnownText()
         {
-            // "The quick brown fox jumps over the lazy dog. It was not amused.": 13 words,
-            // 16 syllables, 2 sentences.
-            AnalyzerStats stats = new AnalyzerStats { totalWords = 13, totalSyllableCount = 16, totalSentences = 2 };
-            AnalyzerStats copy = new AnalyzerStats(stats);
+            // 12 words ("--" and "42" count, with no syllables), 2 sentences and 13 syllables
+            // ("nation" 2, "times" 2 by the vowel groups, "happy" 2).
+            AnalyzerStats stats = new Analyzer().Analyze("The nation sat on the mat -- 42 times. It was happy!");
 
-            Assert.Equal(13, copy.WordCount);
-            Assert.Equal(206.835 - 1.015 * 6.5 - 84.6 * 16 / 13, copy.FRE, 6);
-            Assert.Equal(96.114, copy.FRE, 3);
-            Assert.Equal(1.468, copy.FKRA, 3);
-        }
+            Assert.Equal(12, stats.totalWords);
+            Assert.Equal(2, stats.totalSentences);
+            Assert.Equal(13, stats.totalSyllableCount);
+            Assert.Equal(206.835 - 1.015 * 6 - 84.6 * 13 / 12, stats.FRE, 6);
+            Assert.Equal(0.39 * 6 + 11.8 * 13 / 12 - 15.59, stats.FKRA, 6);
 
-        [Fact]
-        public void EmptyStatsFallOutsideTheRangesShownAsNumbers()
-        {
-            AnalyzerStats empty = new AnalyzerStats();
+            // An empty text has no words and no sentences.
+            AnalyzerStats empty = new Analyzer().Analyze(string.Empty);
             Assert.Equal(0, empty.WordCount);
-            Assert.True(empty.FRE >= 100);
-            Assert.True(empty.FKRA <= 2.0);
+            Assert.Equal(206.835, empty.FRE, 6);
         }
 
         [Fact]
