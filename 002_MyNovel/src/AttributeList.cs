@@ -268,7 +268,7 @@ namespace MyNovel
                         scriptset.Attribute.RemoveAttributeRow(
                             scriptset.Attribute.FindByAttributeTypeIDAttributeID(editor.AttributeTypeId, editor.AttributeId));
 
-                        attributeTree.Nodes.Remove(targetAttributeTreeNode);
+                        targetAttributeTreeNode.ParentNode.Nodes.Remove(targetAttributeTreeNode);
                     }
                 }
             }

@@ -803,7 +803,7 @@ namespace MyNovel
         /// </summary>
         private void deleteFolder_ItemClick(object sender, ItemClickEventArgs e)
         {
-            expertTree.Nodes.Remove(expertTree.FocusedNode);
+            expertTree.FocusedNode.ParentNode.Nodes.Remove(expertTree.FocusedNode);
         }
 
         /// <summary>

@@ -34,6 +34,7 @@ namespace DevExpress.XtraRichEdit.UI
     {
         private readonly RichEditBarItemCollection barItems = new RichEditBarItemCollection();
         private RichEditControl richEditControl;
+        private bool updating;
 
         public RichEditBarItemCollection BarItems { get { return barItems; } }
 
@@ -58,12 +59,19 @@ namespace DevExpress.XtraRichEdit.UI
             }
         }
 
+        /// <summary>Reading an item's state may select text for a moment; those changes are not followed.</summary>
         private void SelectionChanged(object sender, EventArgs e)
         {
+            if (updating)
+            {
+                return;
+            }
+            updating = true;
             foreach (IRichEditBarItem item in barItems.OfType<IRichEditBarItem>())
             {
                 item.UpdateState();
             }
+            updating = false;
         }
 
         void ISupportInitialize.BeginInit()

@@ -108,6 +108,7 @@ namespace DevExpress.XtraTreeList
     public class TreeList : TreeView, ISupportInitialize
     {
         private TreeListNode lastFocused;
+        private TreeListNode focusedNode;
         private BorderStyles borderStyle;
         private bool moving;
 
@@ -147,11 +148,13 @@ namespace DevExpress.XtraTreeList
             }
         }
 
+        /// <summary>Kept here rather than read back from SelectedNode, which is reset when the window closes.</summary>
         public TreeListNode FocusedNode
         {
-            get { return SelectedNode == null || SelectedNode.TreeView != this ? null : SelectedNode.Tag as TreeListNode; }
+            get { return focusedNode == null || focusedNode.TreeNode.TreeView != this ? null : focusedNode; }
             set
             {
+                focusedNode = value;
                 SelectedNode = value == null ? null : value.TreeNode.TreeView == this ? value.TreeNode : null;
                 CheckFocusChanged();
             }
@@ -246,6 +249,8 @@ namespace DevExpress.XtraTreeList
         protected override void OnAfterSelect(TreeViewEventArgs e)
         {
             base.OnAfterSelect(e);
+            if (e.Node != null)
+                focusedNode = e.Node.Tag as TreeListNode;
             CheckFocusChanged();
         }
 

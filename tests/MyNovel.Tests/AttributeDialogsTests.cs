@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraTreeList.Nodes;
 using Xunit;
 
 namespace MyNovel.Tests
@@ -14,18 +15,11 @@ namespace MyNovel.Tests
         // pressing its accept button.
         private static void AnswerNextDialog<T>(string textBox, string text) where T : Form
         {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (sender, e) =>
+            Dialogs.AnswerNext<T>(dialog =>
             {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (dialog != null)
-                {
-                    timer.Dispose();
-                    dialog.Controls.Find(textBox, true)[0].Text = text;
-                    ((Button)dialog.AcceptButton).PerformClick();
-                }
-            };
-            timer.Start();
+                dialog.Controls.Find(textBox, true)[0].Text = text;
+                ((Button)dialog.AcceptButton).PerformClick();
+            });
         }
 
         // Runs a toolbar button's handler, as a click on it does.
@@ -81,6 +75,35 @@ namespace MyNovel.Tests
             AttributeList fresh = new AttributeList();
             fresh.LoadAgainstEntity(scriptset, null, "Character");
             Assert.Equal("", EditorIn(fresh).Text);
+        }
+
+        [Fact]
+        public void RemovedQuestionLeavesTheOtherAnswerSaved()
+        {
+            Scriptset scriptset = new Scriptset();
+            Scriptset.EntityRow anna = scriptset.Entity.AddEntityRow("Character", "Anna", "", "", "", 0, "");
+            Scriptset.AttributeTypeRow looks = scriptset.AttributeType.AddAttributeTypeRow("Looks", "Character", 0);
+            scriptset.Attribute.AddAttributeRow(looks, "Eyes", 0);
+            scriptset.Attribute.AddAttributeRow(looks, "Hair", 1);
+            using (Form host = new Form())
+            {
+                AttributeList list = new AttributeList();
+                host.Controls.Add(list);
+                host.Show();
+                list.LoadAgainstEntity(scriptset, anna, "Character");
+                TreeListNode[] questions = list.AllTreeNodes.Where(n => n.Tag is AttributeEditor).ToArray();
+                ((AttributeEditor)questions[0].Tag).Text = "grey";
+                ((AttributeEditor)questions[1].Tag).Text = "red";
+
+                questions[0].TreeList.FocusedNode = questions[0];
+                Dialogs.PressInNext<RemoveWarningDialog>("removeAnyway");
+                Click(list, "removeAttributeButton_ItemClick");
+                list.SaveAgainstEntity(scriptset, anna);
+            }
+
+            AttributeList reloaded = new AttributeList();
+            reloaded.LoadAgainstEntity(scriptset, anna, "Character");
+            Assert.Equal("Hair red", EditorIn(reloaded).AttributeName + " " + EditorIn(reloaded).Text);
         }
 
         [Fact]

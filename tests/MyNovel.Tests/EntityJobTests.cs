@@ -16,22 +16,15 @@ namespace MyNovel.Tests
         // the one named and presses OK.
         private static void PickInNextDialog(string name, string moreInformation, Action<string[]> offered)
         {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (sender, e) =>
+            Dialogs.AnswerNext<AddOrEditRelationshipDialog>(dialog =>
             {
-                AddOrEditRelationshipDialog dialog = Application.OpenForms.OfType<AddOrEditRelationshipDialog>().FirstOrDefault(f => f.Visible);
-                if (dialog != null)
-                {
-                    timer.Dispose();
-                    TreeList tree = (TreeList)dialog.Controls.Find("expertTree", true)[0];
-                    TreeListNode[] entities = dialog.AllTreeNodes.Where(n => n.Tag is Scriptset.EntityRow).ToArray();
-                    offered(entities.Select(n => n.GetDisplayText(0)).ToArray());
-                    tree.FocusedNode = entities.First(n => n.GetDisplayText(0) == name);
-                    dialog.Controls.Find("moreInformation", true)[0].Text = moreInformation;
-                    ((Button)dialog.Controls.Find("okButton", true)[0]).PerformClick();
-                }
-            };
-            timer.Start();
+                TreeList tree = (TreeList)dialog.Controls.Find("expertTree", true)[0];
+                TreeListNode[] entities = dialog.AllTreeNodes.Where(n => n.Tag is Scriptset.EntityRow).ToArray();
+                offered(entities.Select(n => n.GetDisplayText(0)).ToArray());
+                tree.FocusedNode = entities.First(n => n.GetDisplayText(0) == name);
+                dialog.Controls.Find("moreInformation", true)[0].Text = moreInformation;
+                ((Button)dialog.Controls.Find("okButton", true)[0]).PerformClick();
+            });
         }
 
         [Fact]
@@ -40,7 +33,7 @@ namespace MyNovel.Tests
             Scriptset scriptset = new Scriptset();
             Scriptset.EntityRow anna = scriptset.Entity.AddEntityRow("Character", "Anna", "", "", "", 0, "");
             Scriptset.EntityRow quay = scriptset.Entity.AddEntityRow("Place", "Quay", "", "", "", 0, "");
-            scriptset.Entity.AddEntityRow("Thing", "Rope", "", "", "", 0, "");
+            Scriptset.EntityRow rope = scriptset.Entity.AddEntityRow("Thing", "Rope", "", "", "", 0, "");
             string[] first = null, second = null;
             using (Form host = new Form())
             {
@@ -49,15 +42,16 @@ namespace MyNovel.Tests
                 host.Show();
                 list.LoadAgainstEntity(scriptset, anna, "Character");
 
-                PickInNextDialog("Quay", "Lives by it", names => first = names);
+                // Not the tree's first entity, so the pick must outlast the dialog's window.
+                PickInNextDialog("Rope", "Ties the boat", names => first = names);
+                Assert.Equal(rope.EntityID, list.AddRelationship());
+                PickInNextDialog("Quay", "", names => second = names);
                 Assert.Equal(quay.EntityID, list.AddRelationship());
-                PickInNextDialog("Rope", "", names => second = names);
-                list.AddRelationship();
                 list.SaveAgainstEntity(scriptset, anna);
             }
             Assert.Equal(new[] { "Quay", "Rope" }, first);
-            Assert.Equal(new[] { "Rope" }, second);
-            Assert.Equal(new[] { "Quay:Lives by it:0", "Rope::1" },
+            Assert.Equal(new[] { "Quay" }, second);
+            Assert.Equal(new[] { "Rope:Ties the boat:0", "Quay::1" },
                          anna.GetRelatedEntityRowsByFK_Entity_RelatedEntity().Select(r => scriptset.Entity.FindByEntityID(r.EntityID2).Name + ":" + r.MoreInformation + ":" + r.Order));
         }
 
@@ -100,17 +94,7 @@ namespace MyNovel.Tests
                 list.LoadAgainstChapter(arrival);
                 TreeList links = (TreeList)list.Controls.Find("linkView", true)[0];
                 links.FocusedNode = links.Nodes[0];
-                Timer timer = new Timer { Interval = 50 };
-                timer.Tick += (sender, e) =>
-                {
-                    RemoveWarningDialog warning = Application.OpenForms.OfType<RemoveWarningDialog>().FirstOrDefault(f => f.Visible);
-                    if (warning != null)
-                    {
-                        timer.Dispose();
-                        ((Button)warning.Controls.Find("removeAnyway", true)[0]).PerformClick();
-                    }
-                };
-                timer.Start();
+                Dialogs.PressInNext<RemoveWarningDialog>("removeAnyway");
                 typeof(ResearchList).GetMethod("removeLinkButton_ItemClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                     .Invoke(list, new object[] { null, null });
                 list.SaveAgainstChapter(scriptset, arrival);

@@ -61,6 +61,32 @@ namespace MyNovel.Tests
         }
 
         [Fact]
+        public void EmptyFolderMadeUnderChaptersIsDeletedAndTheOthersKeepTheirPaths()
+        {
+            Scriptset scriptset = new Scriptset();
+            string drafts = Guid.NewGuid() + "¦Drafts";
+            Scriptset.ChapterRow storm = scriptset.Chapter.AddChapterRow(0, "Storm", "", "", 0, drafts, 0, -1, -1, 0);
+            using (ExpertNovelExplorer explorer = new ExpertNovelExplorer())
+            {
+                TreeListNode chapters = explorer.AllTreeNodes.First();
+                Place(explorer, chapters, "Storm", storm.TreePath, storm);
+                // The tree's own focus handler opens the focused item in MainForm, so it is taken
+                // off; the folder commands then run as their buttons do.
+                chapters.TreeList.FocusedNodeChanged -= (FocusedNodeChangedEventHandler)Delegate.CreateDelegate(
+                    typeof(FocusedNodeChangedEventHandler), explorer, "expertTree_FocusedNodeChanged");
+                chapters.TreeList.FocusedNode = chapters;
+                typeof(ExpertNovelExplorer).GetMethod("createFolder_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(explorer, new object[] { null, null });
+                TreeListNode folder = chapters.TreeList.FocusedNode;
+                Assert.Same(chapters, folder.ParentNode);
+
+                typeof(ExpertNovelExplorer).GetMethod("deleteFolder_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(explorer, new object[] { null, null });
+                Assert.DoesNotContain(folder, explorer.AllTreeNodes);
+                explorer.UpdatePathsAndOrders();
+                Assert.Equal(drafts, storm.TreePath);
+            }
+        }
+
+        [Fact]
         public void ChapterShortcutsLeadToTheirEventsAndFindHidesItemsNotNamedSo()
         {
             Scriptset scriptset = new Scriptset();

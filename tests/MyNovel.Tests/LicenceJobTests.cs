@@ -1,5 +1,3 @@
-using System.Linq;
-using System.Windows.Forms;
 using MyNovel.Properties;
 using Xunit;
 
@@ -15,17 +13,7 @@ namespace MyNovel.Tests
         [InlineData("buyButton", true)]
         public void PurchasePromptAsksForTheBuyPageOnlyThroughItsBuyButton(string button, bool howToBuy)
         {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (sender, e) =>
-            {
-                KnobbleDialog shown = Application.OpenForms.OfType<KnobbleDialog>().FirstOrDefault(f => f.Visible);
-                if (shown != null)
-                {
-                    timer.Dispose();
-                    ((Button)shown.Controls.Find(button, true)[0]).PerformClick();
-                }
-            };
-            timer.Start();
+            Dialogs.PressInNext<KnobbleDialog>(button);
             using (KnobbleDialog knobble = new KnobbleDialog())
             {
                 knobble.ShowDialog();
