@@ -55,6 +55,7 @@ namespace MyNovel
         internal ContactingWritersCircle()
         {
             InitializeComponent();
+            theWritersCircle.Url = Properties.Settings.Default.WritersCircleService;
             // The spinner starts as soon as the dialog is built, before any call is started.
             loadingCircle.Active = true;
         }

@@ -1,5 +1,5 @@
 /*
- * Decides whether the internet is reachable by requesting one fixed page, where any response
+ * Decides whether the internet is reachable by requesting one page (a setting), where any response
  * counts as connected and any exception as not connected. TestInternetConnection combines this
  * check with a modal dialog for the failure case. Each dialog is disposed as soon as it closes.
  */
@@ -17,7 +17,7 @@ namespace MyNovel
         public static bool IsConnectionAvailable()
         {
             bool isAvailable = false;
-            WebRequest request = WebRequest.Create("http://stats.novelsite.example/index.html");
+            WebRequest request = WebRequest.Create(Properties.Settings.Default.ConnectionTestPage);
 
             WebResponse response = null;
 

@@ -42,7 +42,7 @@ namespace MyNovel.WritersCircleInterface {
         
         /// <remarks/>
         public WritersCircle() {
-            this.Url = "https://service.example/WritersCircle.asmx";
+            this.Url = global::MyNovel.Properties.Settings.Default.WritersCircleService;
         }
         
         public AuthHeader AuthHeaderValue {

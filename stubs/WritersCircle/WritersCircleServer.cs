@@ -109,6 +109,10 @@ namespace WritersCircleStandIn
                 }
                 try
                 {
+                    // A plain GET is answered with an empty 200, so the server can also stand for
+                    // the program's connection-test page.
+                    if (context.Request.HttpMethod == "GET")
+                        continue;
                     XmlDocument request = new XmlDocument();
                     request.Load(context.Request.InputStream);
                     int status = 200;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using MyNovel.WritersCircleInterface;
 using WritersCircleStandIn;
 using Xunit;
@@ -16,7 +15,6 @@ namespace MyNovel.Tests
     public class WritersCircleTests : IDisposable
     {
         private readonly WritersCircleServer server;
-        private readonly string url;
 
         public WritersCircleTests()
         {
@@ -28,7 +26,9 @@ namespace MyNovel.Tests
             server.AddAccount("ann", "secret1");
             server.AddAccount("bob", "secret2");
             server.Start();
-            url = server.Address + "WritersCircle.asmx";
+            // As a user points the program at the server in MyNovel.exe.config.
+            Properties.Settings.Default["WritersCircleService"] = server.Address + "WritersCircle.asmx";
+            Properties.Settings.Default["ConnectionTestPage"] = server.Address;
         }
 
         public void Dispose()
@@ -49,8 +49,6 @@ namespace MyNovel.Tests
             {
                 using (ContactingWritersCircle contactor = new ContactingWritersCircle())
                 {
-                    ((WritersCircle)typeof(ContactingWritersCircle).GetField("theWritersCircle", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .GetValue(contactor)).Url = url;
                     int[] calls = start(contactor);
                     contactor.ShowDialog();
                     Assert.False(contactor.Cancelled);
@@ -68,6 +66,8 @@ namespace MyNovel.Tests
         [Fact]
         public void LoginGivesTheUserIdOnlyForTheRightPassword()
         {
+            // The connection test comes first, as TryWritersCircleLogin runs it.
+            Assert.True(InternetConnectionTester.TestInternetConnection(null));
             Assert.Equal(new object[] { 2u, null, null }, Contact(null, null, c => new[] {
                 c.CheckLoginCombination("bob", "secret2"), c.CheckLoginCombination("bob", "secret1"), c.CheckLoginCombination("nobody", "secret2") }));
         }
