@@ -261,11 +261,20 @@ namespace MyNovel
 
         private void finishButton_Click(object sender, EventArgs e)
         {
-            if (chapterEditor.SelectedTab == chapterEditor.TabCount - 1 ||
+            FinishWizard(this, chapterEditor.SelectedTab == chapterEditor.TabCount - 1);
+        }
+
+        /// <summary>
+        /// Closes a wizard with OK on its last tab or when early closing is allowed; otherwise
+        /// asks first. The entity wizards (AddEntityDialog) finish the same way.
+        /// </summary>
+        internal static void FinishWizard(Form wizard, bool onLastTab)
+        {
+            if (onLastTab ||
                 Settings.Default.AllowWizardCloseEarly)
             {
-                DialogResult = DialogResult.OK;
-                Close();
+                wizard.DialogResult = DialogResult.OK;
+                wizard.Close();
             }
             else if (DevExpress.XtraEditors.XtraMessageBox.Show(Resources.WizardCloseEarly, Resources.MyNovel, 
                                                                 MessageBoxButtons.YesNo, MessageBoxIcon.Question,
@@ -274,14 +283,14 @@ namespace MyNovel
             {
                 // Later early finishes skip the prompt; nothing here calls Save on the settings.
                 Settings.Default.AllowWizardCloseEarly = true;
-                DialogResult = DialogResult.OK;
-                Close();
+                wizard.DialogResult = DialogResult.OK;
+                wizard.Close();
             }
             else
             {
                 // finishButton's DialogResult is OK, so without this reset the form would close
                 // after the user answers No.
-                DialogResult = DialogResult.None;
+                wizard.DialogResult = DialogResult.None;
             }
         }
     }

@@ -8,8 +8,6 @@
  */
 using System;
 using System.Drawing;
-using System.Windows.Forms;
-using MyNovel.Properties;
 
 namespace MyNovel
 {
@@ -60,26 +58,7 @@ namespace MyNovel
 
         private void finishButton_Click(object sender, EventArgs e)
         {
-            if (editor.SelectedTab == editor.TabCount - 1 ||
-                Settings.Default.AllowWizardCloseEarly)
-            {
-                DialogResult = DialogResult.OK;
-                Close();
-            }
-            else if (DevExpress.XtraEditors.XtraMessageBox.Show(Resources.WizardCloseEarly, Resources.MyNovel,
-                                                                MessageBoxButtons.YesNo, MessageBoxIcon.Question,
-                                                                MessageBoxDefaultButton.Button2) ==
-                     DialogResult.Yes)
-            {
-                Settings.Default.AllowWizardCloseEarly = true;
-                DialogResult = DialogResult.OK;
-                Close();
-            }
-            else
-            {
-                // Keeps the form open after No, since finishButton's DialogResult is OK.
-                DialogResult = DialogResult.None;
-            }
+            AddChapterDialog.FinishWizard(this, editor.SelectedTab == editor.TabCount - 1);
         }
     }
 }

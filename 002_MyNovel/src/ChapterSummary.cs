@@ -15,14 +15,20 @@ namespace MyNovel
         private RichEditControl richEdit;
 
         public ChapterSummary(Scriptset.ChapterRow chapter)
+            // The RTF comes from the main form through Program.TheForm, so that form must exist
+            // before this control is built.
+            : this(Program.TheForm.GetChapterPlanText(chapter, true))
+        {
+        }
+
+        /// <summary>Shows the given plan text; DiagramSummary hands in a diagram's.</summary>
+        protected ChapterSummary(string planText)
         {
             this.InitializeComponent();
             // Setting read-only before loading the text lets the plan be viewed here but not
             // edited.
             this.richEdit.ReadOnly = true;
-            // The RTF comes from the main form through Program.TheForm, so that form must exist
-            // before this control is built.
-            this.richEdit.RtfText = Program.TheForm.GetChapterPlanText(chapter, true);
+            this.richEdit.RtfText = planText;
         }
 
         public void Print()
