@@ -43,7 +43,7 @@ namespace MyNovel
             new Regex("[aeiouym]bl$"), new Regex("[aeiou]{3}"),
             new Regex("^mc"), new Regex("ism$"),
             new Regex("([^aeiouy])\\1l$"), new Regex("[^l]lien"),
-            new Regex("%coa[dglx]"), new Regex("[^gq]ua[^auieo]"),
+            new Regex("^coa[dglx]"), new Regex("[^gq]ua[^auieo]"),
             new Regex("dnt$") };
 
         /// <summary>
