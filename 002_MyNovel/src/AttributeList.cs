@@ -120,6 +120,7 @@ namespace MyNovel
             inhibitFocusChange = true;
 
             attributeTree.Nodes.Clear();
+            if (this.entity != entity) AttributeEditors.Clear();
             this.scriptset = scriptset;
             this.entity = entity;
             this.entityType = entityType;

@@ -67,11 +67,14 @@ namespace MyNovel.Tests
             Assert.Equal("grey", answer.Value);
             Assert.Equal(scriptset.Attribute.Single().AttributeID, answer.AttributeID);
 
-            // The stored answer comes back in the editor of a list loaded for the same character,
-            // and a list for a new character starts with none.
+            // The stored answer comes back in the editor of a list loaded for the same character;
+            // that list loaded for another character, and a list for a new one, show none.
             AttributeList reloaded = new AttributeList();
             reloaded.LoadAgainstEntity(scriptset, anna, "Character");
             Assert.Equal("grey", EditorIn(reloaded).Text);
+            Scriptset.EntityRow bob = scriptset.Entity.AddEntityRow("Character", "Bob", "", "", "", 0, "");
+            reloaded.LoadAgainstEntity(scriptset, bob, "Character");
+            Assert.Equal("", EditorIn(reloaded).Text);
             AttributeList fresh = new AttributeList();
             fresh.LoadAgainstEntity(scriptset, null, "Character");
             Assert.Equal("", EditorIn(fresh).Text);
