@@ -111,6 +111,7 @@ namespace MyNovel
                 notes.Text = chapter.Notes;
                 plan.Text = chapter.Plan;
                 chapterType.EditValue = chapter.ChapterType;
+                chapterType.Visible = true;
                 images.LoadAgainstChapter(chapter);
                 researchList.LoadAgainstChapter(chapter);
                 diagramCanvas.LoadChapter(scriptset, chapter);
