@@ -117,7 +117,7 @@ namespace MyNovel
             else
             {
                 eventNotes.Enabled = false;
-                eventTitle.Visible = eventDescription.Visible = true;
+                eventTitle.Visible = eventDescription.Visible = false;
             }
         }
 
