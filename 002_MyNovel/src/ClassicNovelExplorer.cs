@@ -336,12 +336,13 @@ namespace MyNovel
 		}
 
 		/// <summary>
-		/// Refuses a drop into any group other than the one holding the selected link, so an entry
+		/// Refuses a drop into any group other than the one holding the dragged link, so an entry
 		/// never moves between groups.
 		/// </summary>
 		private void explorerControl_NavDragOver(object sender, DevExpress.XtraNavBar.ViewInfo.NavBarDragDropEventArgs e)
 		{
-			if (this.explorerControl.SelectedLink.Group != e.Group)
+			DevExpress.XtraNavBar.NavBarItemLink draggedLink = e.Data.GetData(typeof(DevExpress.XtraNavBar.NavBarItemLink)) as DevExpress.XtraNavBar.NavBarItemLink;
+			if (draggedLink == null || draggedLink.Group != e.Group)
 				e.Effect = DragDropEffects.None;
 		}
 
