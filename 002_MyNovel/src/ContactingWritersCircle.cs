@@ -177,13 +177,13 @@ namespace MyNovel
             };
             int call = GetNextCall();
             // The picture is sent as PNG bytes. With a null image nothing is written, and the
-            // empty stream's buffer is sent instead.
+            // empty stream's bytes, none, are sent instead.
             System.IO.MemoryStream str = new System.IO.MemoryStream();
             try
             {
                 if (image != null)
                     image.Save(str, System.Drawing.Imaging.ImageFormat.Png);
-                this.theWritersCircle.ChangeUserImageAsync(str.GetBuffer(), call);
+                this.theWritersCircle.ChangeUserImageAsync(str.ToArray(), call);
 
             }
             finally

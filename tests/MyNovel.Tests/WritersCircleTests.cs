@@ -92,17 +92,21 @@ namespace MyNovel.Tests
         public void ProfileChangesComeBackInTheDataCache()
         {
             // As WritersCircleUserInfo applies its fields in one batch and fetches them again.
+            MemoryStream png = new MemoryStream();
             using (Bitmap picture = new Bitmap(4, 3))
+            {
+                picture.Save(png, System.Drawing.Imaging.ImageFormat.Png);
                 Assert.Equal(new object[] { true, true, true, true }, Contact("ann", "secret1", c => new[] {
                     c.ChangeLocation("Lyon", "FR"), c.ChangeUserInfo("Writes at night"), c.ChangeFeatured(true, "annwrites"), c.ChangeImage(picture) }));
+            }
 
             object[] fetched = Contact("ann", "secret1", c => new[] { c.GetCountries(), c.GetUserInfo(), c.GetUserImage() });
             Assert.Contains(((WritersCircleDataCache)fetched[0]).CountriesTable, r => r.country == "FR" && r.countryname == "France");
             WritersCircleDataCache.AuthorsTableRow row = ((WritersCircleDataCache)fetched[1]).AuthorsTable[0];
             Assert.Equal(new[] { "Lyon", "FR", "France", "Writes at night", "annwrites" }, new[] { row.usercity, row.usercountry, row.usercountryname, row.userinfo, row.sitename });
             Assert.True(row.featured);
-            using (Image picture = Image.FromStream(new MemoryStream(((WritersCircleDataCache)fetched[2]).AuthorsTable[0].userimage)))
-                Assert.Equal(new Size(4, 3), picture.Size);
+            // The picture is stored as its PNG bytes, with nothing after them.
+            Assert.Equal(png.ToArray(), ((WritersCircleDataCache)fetched[2]).AuthorsTable[0].userimage);
         }
     }
 }
