@@ -542,6 +542,7 @@ namespace MyNovel
 				if (selectedObject is DiagramEntity)
 				{
 					entities.Remove(selectedObject.ObjectID);
+					(selectedObject as DiagramEntity).Dispose();
 				}
 				else
 				{
@@ -676,9 +677,11 @@ namespace MyNovel
 			// Shifting the transform by the scroll offset lets all objects keep canvas coordinates
 			// while only the visible part lands on screen; the mouse handlers add the scroll
 			// offset back for the same reason.
-			Matrix m = new Matrix();
-			m.Translate(-paintCanvas.ScrollX, -paintCanvas.ScrollY);
-			e.Graphics.Transform = m;
+			using (Matrix m = new Matrix())
+			{
+				m.Translate(-paintCanvas.ScrollX, -paintCanvas.ScrollY);
+				e.Graphics.Transform = m;
+			}
 
 			DrawOnGraphics(e.Graphics, Font, paintCanvas.ScrollX, paintCanvas.ScrollY, paintCanvas.Width, paintCanvas.Height);
 		}
@@ -1176,6 +1179,8 @@ namespace MyNovel
 					Point pt = paintCanvas.PointToClient(new Point(e.X, e.Y));
 					DiagramEntity diagEntity = new DiagramEntity(scriptset, entity.EntityID, pt.X + paintCanvas.ScrollX, pt.Y + paintCanvas.ScrollY);
 					FindBlankSpace(diagEntity, entity.Name);
+					if (entities.ContainsKey(entity.EntityID))
+						entities[entity.EntityID].Dispose();
 					entities[entity.EntityID] = diagEntity;
 					Refresh();
 					HasChanges = true;
@@ -1190,6 +1195,8 @@ namespace MyNovel
 					Point pt = paintCanvas.PointToClient(new Point(e.X, e.Y));
 					DiagramEntity diagEntity = new DiagramEntity(scriptset, entity.EntityID, pt.X + paintCanvas.ScrollX, pt.Y + paintCanvas.ScrollY);
 					FindBlankSpace(diagEntity, entity.Name);
+					if (entities.ContainsKey(entity.EntityID))
+						entities[entity.EntityID].Dispose();
 					entities[entity.EntityID] = diagEntity;
 					Refresh();
 					HasChanges = true;
@@ -1395,6 +1402,8 @@ namespace MyNovel
 			Scriptset.EntityRow entity = e.Item.Tag as Scriptset.EntityRow;
 			DiagramEntity diagEntity = new DiagramEntity(scriptset, entity.EntityID, 10, 10);
 			FindBlankSpace(diagEntity, entity.Name);
+			if (entities.ContainsKey(entity.EntityID))
+				entities[entity.EntityID].Dispose();
 			entities[entity.EntityID] = diagEntity;
 			HasChanges = true;
 			SelectObject(diagEntity);
@@ -1414,7 +1423,7 @@ namespace MyNovel
 			addLine.Down = addLine_ItemClick == lastSelected;
 
 			copyCommand.Enabled = (selectedObject is DiagramOther);
-			pasteCommand.Enabled = Clipboard.ContainsText() || Clipboard.ContainsImage() || (Clipboard.ContainsFileDropList() && ((currentChapter != null) || (currentDiagram != null)));
+			pasteCommand.Enabled = (Clipboard.ContainsText() || Clipboard.ContainsImage() || Clipboard.ContainsFileDropList()) && ((currentChapter != null) || (currentDiagram != null));
 			// Reordering needs a selection and at least one other object.
 			sendBack.Enabled = bringFront.Enabled = ((selectedObject != null) && (AllObjects.Count() > 1));
 			addLine.Enabled = addText.Enabled = addImage.Enabled = ((currentChapter != null) || (currentDiagram != null));
@@ -1519,7 +1528,8 @@ namespace MyNovel
 		}
 
 		/// <summary>
-		/// Same steps as DropText, creating an image object with empty Data.
+		/// Same steps as DropText, creating an image object with empty Data that shows the given
+		/// image.
 		/// </summary>
 		private void DropImage(int x, int y, Image image)
 		{
@@ -1528,6 +1538,7 @@ namespace MyNovel
 				RenumberDrawingOrder(1, AllObjects);
 				var newImage = scriptset.DiagramOther.AddDiagramOtherRow(currentDiagram, (int)OtherType.Image, string.Empty, x, y, 256, 256, 0);
 				others[newImage.OtherID] = new DiagramOther(scriptset, newImage);
+				others[newImage.OtherID].Image = image;
 				SelectObject(others[newImage.OtherID]);
 			}
 			else	// Chapter mode
@@ -1535,6 +1546,7 @@ namespace MyNovel
 				RenumberDrawingOrder(1, AllObjects);
 				var newImage = scriptset.ChapterDiagramOther.AddChapterDiagramOtherRow(currentChapter, (int)OtherType.Image, string.Empty, x, y, 256, 256, 0);
 				others[newImage.OtherID] = new DiagramOther(scriptset, newImage);
+				others[newImage.OtherID].Image = image;
 				SelectObject(others[newImage.OtherID]);
 			}
 
@@ -1628,6 +1640,8 @@ namespace MyNovel
 			{
 				DiagramEntity diagEntity = new DiagramEntity(scriptset, entity.EntityID, 10, 10);
 				FindBlankSpace(diagEntity, entity.Name);
+				if (entities.ContainsKey(entity.EntityID))
+					entities[entity.EntityID].Dispose();
 				entities[entity.EntityID] = diagEntity;
 				Refresh();
 				HasChanges = true;

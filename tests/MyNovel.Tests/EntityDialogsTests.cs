@@ -1,5 +1,7 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Xunit;
 
@@ -82,6 +84,16 @@ namespace MyNovel.Tests
                 editor.Save(scriptset);
             }
             Assert.Equal((int)DiagramCanvas.DiagramType.Corkboard, scriptset.Diagrams.Single().DiagramType);
+
+            // A canvas without a diagram or a chapter offers no paste.
+            BindingFlags field = BindingFlags.NonPublic | BindingFlags.Instance;
+            using (DiagramCanvas canvas = new DiagramCanvas())
+            {
+                canvas.LoadChapter(scriptset, null);
+                Clipboard.SetText("Harbour");
+                canvas.UpdateEnableState();
+                Assert.False(((BarItem)typeof(DiagramCanvas).GetField("pasteCommand", field).GetValue(canvas)).Enabled);
+            }
         }
     }
 }
