@@ -59,6 +59,9 @@ namespace MyNovel
                 {
                     this.PictureChanged(this, null);
                 }
+                Image oldImage = this.pictureBox.Image;
+                this.pictureBox.Image = null;
+                oldImage?.Dispose();
                 if (!string.IsNullOrEmpty(this.picture))
                 {
                     // Any load failure, such as a missing file or one that is not an image, blanks
@@ -83,6 +86,10 @@ namespace MyNovel
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
+            }
+            if (disposing && (this.pictureBox != null) && (this.pictureBox.Image != null))
+            {
+                this.pictureBox.Image.Dispose();
             }
             base.Dispose(disposing);
         }
