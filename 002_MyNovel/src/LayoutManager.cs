@@ -101,8 +101,8 @@ namespace MyNovel
 
         /// <summary>
         /// The current mode is reapplied only when not maximized, because applying it during
-        /// maximize would bring back the panels that Maximize hid. In that case the reset defaults
-        /// show on the next switch.
+        /// maximize would bring back the panels that Maximize hid. In that case the current mode's
+        /// reset default replaces the snapshot that unmaximizing restores.
         /// </summary>
         public static void ResetLayout()
         {
@@ -117,6 +117,11 @@ namespace MyNovel
 
             if (!CurrentlyMaximized)
                 RestoreLayout(currentLayoutMode);
+            else if (layouts.ContainsKey(currentLayoutMode))
+            {
+                beforeMaximizeLayout.Dispose();
+                beforeMaximizeLayout = new MemoryStream(layouts[currentLayoutMode].ToArray());
+            }
         }
 
         #region Public properties
