@@ -20,6 +20,7 @@ namespace MyNovel {
     using DevExpress.LookAndFeel;
     using DevExpress.XtraEditors;
     using DevExpress.XtraTab;
+    using DevExpress.XtraTab.ViewInfo;
     using DevExpress.XtraWizard;
     using DevExpress.XtraPrinting.Preview;
     using DevExpress.XtraPrinting;
@@ -434,7 +435,7 @@ namespace MyNovel {
             // Returning to a chapter therefore reuses the live editor with its current content,
             // instead of reloading the RTF.
             if (!textEditors.ContainsKey(chapter.ChapterID)) {
-                RichEditControl newControl = new RichEditControl();
+                RichEditControl newControl;
                 newControl = new RichEditControl();
                 newControl.Document.Unit = DevExpress.XtraRichEdit.DocumentUnit.Inch;
                 newControl.SpellChecker = theSpellChecker;
@@ -504,7 +505,12 @@ namespace MyNovel {
             // selected only after the flag is reset, so that selection does reach the explorer.
             inhibitTabChange = true;
             XtraTabPage activePage = null;
+            List<XtraTabPage> oldPages = textEditorTabs.TabPages.Cast<XtraTabPage>().ToList();
             textEditorTabs.TabPages.Clear();
+            foreach (XtraTabPage oldPage in oldPages) {
+                oldPage.Controls.Clear();
+                oldPage.Dispose();
+            }
             // Pages are rebuilt from scratch in ChapterNumber order, not in the order chapters
             // were opened. Each page is tagged with its chapter and holds that chapter's cached
             // editor with 4 pixels of padding.
@@ -530,17 +536,22 @@ namespace MyNovel {
         /// <param name="sender">The source of the event.</param>
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         public void currentTabs_CloseButtonClick(object sender, EventArgs e) {
-            // Stop runs first so the editor's text and caret are written to its chapter before the
-            // editor is disposed. Closing a tab therefore keeps its edits. The selected page's
-            // chapter editor is then dropped from the cache, disposed and removed along with its
-            // page.
+            // Stop runs first when the clicked page is the selected one, so the editor's text and
+            // caret are written to its chapter before the editor is disposed; another page's
+            // editor was written when its chapter was left. Closing a tab therefore keeps its
+            // edits. The clicked page's chapter editor is then dropped from the cache, disposed
+            // and removed along with its page.
             SetRedraw(false);
-            Stop(false);
-            var chapter = textEditorTabs.SelectedTabPage.Tag as Scriptset.ChapterRow;
+            var closedPage = (e as ClosePageButtonEventArgs).Page as XtraTabPage;
+            if (closedPage == textEditorTabs.SelectedTabPage) {
+                Stop(false);
+            }
+            var chapter = closedPage.Tag as Scriptset.ChapterRow;
             RichEditControl control = textEditors[chapter.ChapterID];
             textEditors.Remove(chapter.ChapterID);
             control.Dispose();
-            textEditorTabs.TabPages.Remove(textEditorTabs.SelectedTabPage);
+            textEditorTabs.TabPages.Remove(closedPage);
+            closedPage.Dispose();
             SetRedraw(true);
             // Recomputed after the removal, so closing down to one page hides the per-page close
             // buttons.
@@ -630,7 +641,7 @@ namespace MyNovel {
                 currentTextEditor.Modified = false;
             }
             UpdateEnableState();
-            if (novelExplorerMode == 0) {
+            if (novelExplorerMode == 0 && currentTextEditor != null) {
                 currentTextEditor.Focus();
             }
             SetRedraw(true);

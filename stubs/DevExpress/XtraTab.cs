@@ -219,7 +219,7 @@ namespace DevExpress.XtraTab
             TextRenderer.DrawText(e.Graphics, "\u00d7", Font, CloseButtonBounds(e.Index), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.HorizontalCenter);
         }
 
-        /// <summary>A click on a page's close button selects that page and raises CloseButtonClick.</summary>
+        /// <summary>A click on a page's close button raises CloseButtonClick with that page.</summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
@@ -231,10 +231,9 @@ namespace DevExpress.XtraTab
             {
                 if (CloseButtonBounds(i).Contains(e.Location))
                 {
-                    SelectedIndex = i;
                     if (CloseButtonClick != null)
                     {
-                        CloseButtonClick(this, EventArgs.Empty);
+                        CloseButtonClick(this, new ViewInfo.ClosePageButtonEventArgs(pages[i]));
                     }
                     return;
                 }
