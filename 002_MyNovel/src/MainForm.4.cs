@@ -388,7 +388,7 @@ namespace MyNovel
                     // With Magnification 1 the translation puts the contents' top-left corner at
                     // 5,5, inside the margin; the scale then shrinks wide diagrams.
                     m.Translate(-(MinX - 5), -(MinY - 5));
-                    m.Scale(Magnification, Magnification);
+                    m.Scale(Magnification, Magnification, System.Drawing.Drawing2D.MatrixOrder.Append);
                     g.Transform = m;
 
                     canvas.DrawOnGraphics(g, canvas.Font, size.X, size.Y, size.Width + 10, size.Height + 10);
