@@ -136,9 +136,11 @@ namespace MyNovel
                         // constructor.
                         string path = Path.Combine(ContentFolder.ExecutionFolder, string.Format("{0}/{1}", MyNovel.Properties.Settings.Default.TemplateFolder, group));
                         string imageFile = Path.Combine(path, Path.GetFileName(scriptset.BookImage[0].Filename));
-                        Image orgImage = Image.FromFile(imageFile);
-                        navItem.SmallImage = ThumbnailMaker.MakeThumbnail(orgImage, 16, 16, Color.Transparent, true);
-                        navItem.LargeImage = ThumbnailMaker.MakeThumbnail(orgImage, 64, 64, Color.Transparent, true); ;
+                        using (Image orgImage = Image.FromFile(imageFile))
+                        {
+                            navItem.SmallImage = ThumbnailMaker.MakeThumbnail(orgImage, 16, 16, Color.Transparent, true);
+                            navItem.LargeImage = ThumbnailMaker.MakeThumbnail(orgImage, 64, 64, Color.Transparent, true); ;
+                        }
                     }
                     else
                     {
