@@ -70,6 +70,33 @@ namespace MyNovel
                 return null;
             }
         }
+        /// <summary>
+        /// Removes every picture from the strip, releases them and clears the selection.
+        /// </summary>
+        private void ClearImages()
+        {
+            selectedImage = null;
+            SelectablePicture[] old = new SelectablePicture[images.Controls.Count];
+            images.Controls.CopyTo(old, 0);
+            images.Controls.Clear();
+            foreach (SelectablePicture picture in old)
+            {
+                DisposePicture(picture);
+            }
+        }
+
+        /// <summary>
+        /// Releases a picture control and its thumbnail.
+        /// </summary>
+        private static void DisposePicture(SelectablePicture picture)
+        {
+            Image thumbnail = picture.Image;
+            picture.Dispose();
+            if (thumbnail != null)
+            {
+                thumbnail.Dispose();
+            }
+        }
         #endregion
 
         #region Event Handlers
@@ -121,7 +148,7 @@ namespace MyNovel
         {
             // Clearing first means that loading a second row replaces the pictures shown instead
             // of appending to them.
-            images.Controls.Clear();
+            ClearImages();
             Scriptset.EntityImageRow[] picture = entity.GetEntityImageRows();
             foreach (Scriptset.EntityImageRow current in picture)
             {
@@ -136,7 +163,7 @@ namespace MyNovel
         /// <param name="chapter">The chapter to load against.</param>
         public void LoadAgainstChapter(Scriptset.ChapterRow chapter)
         {
-            images.Controls.Clear();
+            ClearImages();
             Scriptset.ChapterImageRow[] picture = chapter.GetChapterImageRows();
             foreach (Scriptset.ChapterImageRow current in picture)
             {
@@ -151,7 +178,7 @@ namespace MyNovel
         /// <param name="book">The book to load against.</param>
         public void LoadAgainstBook(Scriptset.BookRow book)
         {
-            images.Controls.Clear();
+            ClearImages();
             Scriptset.BookImageRow[] picture = book.GetBookImageRows();
             foreach (Scriptset.BookImageRow current in picture)
             {
@@ -254,6 +281,7 @@ namespace MyNovel
             // The remove button is enabled only while a picture is selected, so selectedImage is
             // the control to drop.
             images.Controls.Remove(selectedImage);
+            DisposePicture(selectedImage);
             // This is cleared so that the buttons disable and no removed control stays selected.
             selectedImage  = null;
             UpdateButtons();

@@ -2,7 +2,9 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using Xunit;
@@ -73,6 +75,14 @@ namespace MyNovel.Tests
                 {
                     strip.LoadAgainstEntity(quay);
                     strip.SaveAgainstEntity(scriptset, quay);
+
+                    // With the picture picked and then another place loaded, nothing is left to
+                    // open or remove.
+                    BindingFlags field = BindingFlags.NonPublic | BindingFlags.Instance;
+                    Control picked = ((Control)typeof(PictureStrip).GetField("images", field).GetValue(strip)).Controls[0];
+                    typeof(Control).GetMethod("OnClick", field).Invoke(picked, new object[] { EventArgs.Empty });
+                    strip.LoadAgainstEntity(scriptset.Entity.AddEntityRow("Place", "Harbour", "", "", "", 0, ""));
+                    Assert.False(((BarItem)typeof(PictureStrip).GetField("removeImageButton", field).GetValue(strip)).Enabled);
                 }
                 Assert.Equal(new[] { picture }, quay.GetEntityImageRows().Select(r => r.Filename));
             }
