@@ -156,6 +156,7 @@ namespace MyNovel
 
         private static void CatchThreadException(object sender, System.Threading.ThreadExceptionEventArgs e)
         {            
+            MessageBox.Show(e.Exception.ToString(), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
 }
