@@ -85,7 +85,7 @@ namespace MyNovel
               // Any statistic outside the accepted range is shown as the OutOfDate text instead of
               // a number.
               TreeListNode node = wordcountView.AppendNode(new object[] { chapter.Name, words > 0 ? words.ToString() : Properties.Resources.OutOfDate,
-                string.Empty, statistics.FRE < 100 ? statistics.FRE.ToString("N2") : Properties.Resources.OutOfDate,
+                string.Empty, statistics.FRE >= 0.0 && statistics.FRE < 100 ? statistics.FRE.ToString("N2") : Properties.Resources.OutOfDate,
                 statistics.FKRA > 2.0 ? statistics.FKRA.ToString("N1") : Properties.Resources.OutOfDate }, null);
 
               // The new values go back to the chapter row even when they are out of range, so such
