@@ -137,6 +137,7 @@ namespace MyNovel
     private void SwapNodes(TreeListNode node1, TreeListNode node2)
     {
       relationships.SetNodeIndex(node1, relationships.GetNodeIndex(node2));
+      HasChanges = true;
       UpdateButtons();
     }
     
