@@ -115,7 +115,7 @@ namespace MyNovel
             linkView.Nodes.Clear();
 
             Scriptset.OtherResearchRow[] research = (Scriptset.OtherResearchRow[])other.Select();
-            foreach (Scriptset.OtherResearchRow r in other.Rows)
+            foreach (Scriptset.OtherResearchRow r in research)
             {
                 AddFileOrUrl(r.Title, r.Url);
             }

@@ -92,6 +92,8 @@ namespace MyNovel.Tests
                 + "<OtherResearch><ResearchID>1</ResearchID><Title>Boats</Title><Url>http://boats.example/</Url></OtherResearch>");
             ResearchList research = new ResearchList();
             research.LoadOther(scriptset.OtherResearch);
+            // As leaving a chapter does, the rows of the opened novel are accepted.
+            scriptset.AcceptChanges();
             TreeList links = (TreeList)research.Controls.Find("linkView", true)[0];
 
             links.Nodes.Remove(links.Nodes[0]);
@@ -99,6 +101,9 @@ namespace MyNovel.Tests
             research.SaveOther(scriptset.OtherResearch);
 
             Assert.Equal("http://boats.example/", scriptset.OtherResearch.Select().Cast<Scriptset.OtherResearchRow>().Single().Url);
+            // Loaded again before the changes are accepted, the list skips the deleted rows.
+            research.LoadOther(scriptset.OtherResearch);
+            Assert.Equal("Boats", links.Nodes.Single().GetValue((int)ScriptMenu.LinkColumns.Title));
         }
     }
 }
