@@ -15,6 +15,8 @@ namespace MyNovel
 {
 	public partial class WritersCircleUserInfo : XtraForm
 	{
+		private bool lastApplySucceeded;
+
 		public WritersCircleUserInfo()
 		{
 			InitializeComponent();
@@ -51,10 +53,8 @@ namespace MyNovel
 						}
 					}
 				}
-				else
-				{
-					this.Close();
-				}
+				// Without a connection nothing is closed here, as Close would dispose the form
+				// before its caller shows it; the Load handler closes it, the caches being empty.
 			}			
 		}
 
@@ -140,6 +140,8 @@ namespace MyNovel
 		private void okButton_Click(object sender, EventArgs e)
 		{
 			Apply();
+			if (!lastApplySucceeded)
+				return;
 			// Setting DialogResult closes the modal form after the upload dialog has returned.
 			this.DialogResult = DialogResult.OK;
 		}
@@ -151,6 +153,7 @@ namespace MyNovel
 
 		private void Apply()
 		{
+            lastApplySucceeded = false;
             using (ContactingWritersCircle contactor = new ContactingWritersCircle())
             {
                 if (InternetConnectionTester.TestInternetConnection(this))
@@ -163,6 +166,7 @@ namespace MyNovel
                     contactor.ChangeImage(personalImage.Image);
 
                     contactor.ShowDialog(this);
+                    lastApplySucceeded = !contactor.Cancelled;
                 }
             }
 		}
@@ -185,14 +189,19 @@ namespace MyNovel
 
                 // The picture comes from the separate image cache and is decoded from its byte
                 // array.
-                WritersCircleDataCache.AuthorsTableRow imageRow = this.authorImageCache.AuthorsTable[0];
-
-                using (System.IO.MemoryStream ms = new System.IO.MemoryStream(imageRow.userimage))
+                if (this.authorImageCache.AuthorsTable.Count > 0
+                    && !this.authorImageCache.AuthorsTable[0].IsNull(this.authorImageCache.AuthorsTable.userimageColumn))
                 {
-                    Image image = Image.FromStream(ms);
-                    if (image != null)
+                    WritersCircleDataCache.AuthorsTableRow imageRow = this.authorImageCache.AuthorsTable[0];
+
+                    using (System.IO.MemoryStream ms = new System.IO.MemoryStream(imageRow.userimage))
                     {
-                        this.personalImage.Image = image;
+                        Image image = Image.FromStream(ms);
+                        if (image != null)
+                        {
+                            this.personalImage.Image = new Bitmap(image);
+                            image.Dispose();
+                        }
                     }
                 }
             }
