@@ -2,7 +2,7 @@
  * The parts of the story DataSet that the row files lean on: the constructor, the table fields
  * and properties, and one typed DataTable per table (columns, keys, Count, indexer, the AddXRow
  * and FindByX methods the program calls), with the rows no other file holds. The table set,
- * relations and foreign keys themselves are built in InitClass (BraveRio/Scriptset.cs).
+ * relations and foreign keys themselves are built in InitClass (Scriptset.Schema.cs).
  */
 namespace MyNovel {
     
