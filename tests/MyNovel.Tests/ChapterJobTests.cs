@@ -5,8 +5,8 @@ using Xunit;
 
 namespace MyNovel.Tests
 {
-    // Jobs 22, 26, 27 and 31 through ChapterEditor, as AddChapterDialog and the properties pane use it
-    // (both dialog and pane host WPF or MainForm, which Mono can't load).
+    // Adding, editing, planning and removing chapters through ChapterEditor, as AddChapterDialog
+    // and the properties pane use it (both host WPF or MainForm, which Mono can't load).
     [Collection("WinForms")]
     public class ChapterJobTests
     {
@@ -77,7 +77,7 @@ namespace MyNovel.Tests
             Assert.Equal("at sea", scriptset.ChapterPlan.FindByEntityID(storm.EntityID).MoreInformation);
             Assert.Same(two, scriptset.ChapterPlan.FindByEntityID(funeral.EntityID).ChapterRow);
 
-            // Job 31: removing the chapter, as MainForm.Remove does, takes its plan and text along
+            // Removing the chapter, as MainForm.Remove does, takes its plan and text along
             // and leaves the events.
             scriptset.ChapterText.AddChapterTextRow(one, @"{\rtf1 Rain.}");
             one.Delete();

@@ -4,8 +4,8 @@ using Xunit;
 
 namespace MyNovel.Tests
 {
-    // Jobs 11 and 28: NewBookWizard (WPF pages) and MainForm can't load under Mono; these run the
-    // template novel and title page code they call.
+    // A new novel and its front matter: NewBookWizard (WPF pages) and MainForm can't load under
+    // Mono; these run the template novel and title page code they call.
     [Collection("WinForms")]
     public class NovelJobTests
     {

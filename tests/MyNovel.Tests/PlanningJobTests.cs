@@ -7,8 +7,8 @@ using Xunit;
 
 namespace MyNovel.Tests
 {
-    // Job 17: the novel details page as MainForm starts it and stores it (Stop saves it as ISave).
-    // Jobs 20 and 21: the to-do and research panes, loaded and written back as MainForm's
+    // The novel details page as MainForm starts it and stores it (Stop saves it as ISave).
+    // The to-do and research panes, loaded and written back as MainForm's
     // SetScriptset and Stop(true) do (MainForm itself can't load under Mono).
     [Collection("WinForms")]
     public class PlanningJobTests

@@ -11,9 +11,9 @@ using Xunit;
 
 namespace MyNovel.Tests
 {
-    // Job 8: the options dialog's "More languages" and its spell-checking choices; job 10: help topics.
-    // Job 5 through LayoutManager and the stand-in's dock manager: SetLayout and Maximize take
-    // MainForm, which Mono can't load, so a stored layout is applied as they apply it.
+    // The options dialog's "More languages" and its spell-checking choices, and the help topics.
+    // Panel layouts through LayoutManager and the stand-in's dock manager: SetLayout and Maximize
+    // take MainForm, which Mono can't load, so a stored layout is applied as they apply it.
     [Collection("WinForms")]
     public class WorkspaceJobTests
     {
