@@ -435,8 +435,7 @@ namespace MyNovel {
             // Returning to a chapter therefore reuses the live editor with its current content,
             // instead of reloading the RTF.
             if (!textEditors.ContainsKey(chapter.ChapterID)) {
-                RichEditControl newControl;
-                newControl = new RichEditControl();
+                RichEditControl newControl = new RichEditControl();
                 newControl.Document.Unit = DevExpress.XtraRichEdit.DocumentUnit.Inch;
                 newControl.SpellChecker = theSpellChecker;
                 newControl.Appearance.Text.Font = Settings.Default.DefaultFont;
@@ -641,7 +640,7 @@ namespace MyNovel {
                 currentTextEditor.Modified = false;
             }
             UpdateEnableState();
-            if (novelExplorerMode == 0 && currentTextEditor != null) {
+            if (novelExplorerMode == NovelExplorerMode.Chapters && currentTextEditor != null) {
                 currentTextEditor.Focus();
             }
             SetRedraw(true);
