@@ -202,8 +202,7 @@ namespace MyNovel
         {
             get
             {
-                DiagramCanvas.DiagramEntity entity = new DiagramCanvas.DiagramEntity(scriptset, EntityID, 10, 10);
-                return entity;
+                return new DiagramCanvas.DiagramEntity(scriptset, EntityID, 10, 10);
             }
         }
         public string EntityName
