@@ -198,13 +198,7 @@ namespace MyNovel
 			expertMode.Down = explorerMode == 1;
 			// The previous explorer control is removed before the new one is added, so the host
 			// panel only ever holds one explorer.
-			Control[] oldExplorerControls = new Control[novelExplorerControl.Controls.Count];
-			novelExplorerControl.Controls.CopyTo(oldExplorerControls, 0);
-			novelExplorerControl.Controls.Clear();
-			foreach (Control oldExplorerControl in oldExplorerControls)
-			{
-				oldExplorerControl.Dispose();
-			}
+			novelExplorerControl.Controls.DisposeAll();
 			Control explorerControl = null;
 			// Only 0 selects the classic explorer; any other value, not just 1, selects the expert
 			// one.

@@ -37,9 +37,7 @@ namespace MyNovel
             public void UpdateMostRecentlyUsedAppMenuPanel()
             {
                 // Clearing first means the cast in the inner loop only meets labels made here.
-                Control[] oldLabels = controlContainer.Controls.Cast<Control>().ToArray();
-                controlContainer.Controls.Clear();
-                foreach (Control oldLabel in oldLabels) oldLabel.Dispose();
+                controlContainer.Controls.DisposeAll();
                 Clear();
                 foreach (string fileName in History.HistoryList.Reverse())
                 {

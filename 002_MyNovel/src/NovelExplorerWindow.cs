@@ -95,7 +95,7 @@ namespace MyNovel
                         ChapterSummary cs = new ChapterSummary(chapterRow);
                         cs.Dock = DockStyle.Fill;
                         // Clearing before adding keeps exactly one summary control in the panel.
-                        ClearSummaryPanel();
+                        splitContainer.Panel1.Controls.DisposeAll();
                         splitContainer.Panel1.Controls.Add(cs);
                         splitContainer.Panel1Collapsed = false;
                         splitContainer.Panel2Collapsed = true;
@@ -106,7 +106,7 @@ namespace MyNovel
                     {
                         // A chapter whose type is not Book gets no summary: the panel is emptied
                         // but kept visible, and the property editor shows the row.
-                        ClearSummaryPanel();
+                        splitContainer.Panel1.Controls.DisposeAll();
                         splitContainer.Panel1Collapsed = false;
                         splitContainer.Panel2Collapsed = true;
                         Program.TheForm.StartPropertyEditor(chapterRow);
@@ -117,7 +117,7 @@ namespace MyNovel
                 {
                     DiagramSummary ds = new DiagramSummary(explorer.CurrentNode.Tag as Scriptset.DiagramsRow);
                     ds.Dock = DockStyle.Fill;
-                    ClearSummaryPanel();
+                    splitContainer.Panel1.Controls.DisposeAll();
                     splitContainer.Panel1.Controls.Add(ds);
                     splitContainer.Panel1Collapsed = false;
                     splitContainer.Panel2Collapsed = true;
@@ -128,7 +128,7 @@ namespace MyNovel
                 {
                     EntitySummary es = new EntitySummary(explorer.CurrentNode.Tag as Scriptset.EntityRow);
                     es.Dock = DockStyle.Fill;
-                    ClearSummaryPanel();
+                    splitContainer.Panel1.Controls.DisposeAll();
                     splitContainer.Panel1.Controls.Add(es);
                     splitContainer.Panel1Collapsed = false;
                     splitContainer.Panel2Collapsed = true;
@@ -143,7 +143,7 @@ namespace MyNovel
                     {
                         EntitySummary es = new EntitySummary((explorer.CurrentNode.Tag as Shortcut).To as Scriptset.EntityRow);
                         es.Dock = DockStyle.Fill;
-                        ClearSummaryPanel();
+                        splitContainer.Panel1.Controls.DisposeAll();
                         splitContainer.Panel1.Controls.Add(es);
                         splitContainer.Panel1Collapsed = false;
                         splitContainer.Panel2Collapsed = true;
@@ -162,7 +162,7 @@ namespace MyNovel
                             // .. show summary form
                             ChapterSummary cs = new ChapterSummary(chapterRow);
                             cs.Dock = DockStyle.Fill;
-                            ClearSummaryPanel();
+                            splitContainer.Panel1.Controls.DisposeAll();
                             splitContainer.Panel1.Controls.Add(cs);
                             splitContainer.Panel1Collapsed = false;
                             splitContainer.Panel2Collapsed = true;
@@ -171,7 +171,7 @@ namespace MyNovel
                         }
                         else
                         {
-                            ClearSummaryPanel();
+                            splitContainer.Panel1.Controls.DisposeAll();
                             splitContainer.Panel1Collapsed = false;
                             splitContainer.Panel2Collapsed = true;
                             Program.TheForm.StartPropertyEditor(chapterRow);
@@ -312,16 +312,6 @@ namespace MyNovel
                     }
                 }
             }
-        }
-
-        private void ClearSummaryPanel()
-        {
-            // Removed summary controls are disposed so their windows are released.
-            for (int i = splitContainer.Panel1.Controls.Count - 1; i >= 0; i--)
-            {
-                splitContainer.Panel1.Controls[i].Dispose();
-            }
-            splitContainer.Panel1.Controls.Clear();
         }
 
         private void upButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

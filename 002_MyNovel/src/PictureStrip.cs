@@ -76,26 +76,7 @@ namespace MyNovel
         private void ClearImages()
         {
             selectedImage = null;
-            SelectablePicture[] old = new SelectablePicture[images.Controls.Count];
-            images.Controls.CopyTo(old, 0);
-            images.Controls.Clear();
-            foreach (SelectablePicture picture in old)
-            {
-                DisposePicture(picture);
-            }
-        }
-
-        /// <summary>
-        /// Releases a picture control and its thumbnail.
-        /// </summary>
-        private static void DisposePicture(SelectablePicture picture)
-        {
-            Image thumbnail = picture.Image;
-            picture.Dispose();
-            if (thumbnail != null)
-            {
-                thumbnail.Dispose();
-            }
+            images.Controls.DisposeAll();
         }
         #endregion
 
@@ -281,7 +262,7 @@ namespace MyNovel
             // The remove button is enabled only while a picture is selected, so selectedImage is
             // the control to drop.
             images.Controls.Remove(selectedImage);
-            DisposePicture(selectedImage);
+            selectedImage.Dispose();
             // This is cleared so that the buttons disable and no removed control stays selected.
             selectedImage  = null;
             UpdateButtons();
