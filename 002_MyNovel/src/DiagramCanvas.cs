@@ -530,6 +530,17 @@ namespace MyNovel
 		}
 
 		/// <summary>
+		/// Puts a box on the canvas under its entity's ID, disposing the box it replaces, if any.
+		/// </summary>
+		private void PutEntity(DiagramEntity box)
+		{
+			DiagramEntity replaced;
+			if (entities.TryGetValue(box.ObjectID, out replaced))
+				replaced.Dispose();
+			entities[box.ObjectID] = box;
+		}
+
+		/// <summary>
 		/// Removes the selected object from the canvas only; an entity row stays in the novel. The
 		/// clipboard is emptied first and then holds the text only when a non-empty text object is
 		/// cut, so cutting an image, a line or an entity leaves it empty.
@@ -1179,9 +1190,7 @@ namespace MyNovel
 					Point pt = paintCanvas.PointToClient(new Point(e.X, e.Y));
 					DiagramEntity diagEntity = new DiagramEntity(scriptset, entity.EntityID, pt.X + paintCanvas.ScrollX, pt.Y + paintCanvas.ScrollY);
 					FindBlankSpace(diagEntity, entity.Name);
-					if (entities.ContainsKey(entity.EntityID))
-						entities[entity.EntityID].Dispose();
-					entities[entity.EntityID] = diagEntity;
+					PutEntity(diagEntity);
 					Refresh();
 					HasChanges = true;
 				}
@@ -1195,9 +1204,7 @@ namespace MyNovel
 					Point pt = paintCanvas.PointToClient(new Point(e.X, e.Y));
 					DiagramEntity diagEntity = new DiagramEntity(scriptset, entity.EntityID, pt.X + paintCanvas.ScrollX, pt.Y + paintCanvas.ScrollY);
 					FindBlankSpace(diagEntity, entity.Name);
-					if (entities.ContainsKey(entity.EntityID))
-						entities[entity.EntityID].Dispose();
-					entities[entity.EntityID] = diagEntity;
+					PutEntity(diagEntity);
 					Refresh();
 					HasChanges = true;
 				}
@@ -1402,9 +1409,7 @@ namespace MyNovel
 			Scriptset.EntityRow entity = e.Item.Tag as Scriptset.EntityRow;
 			DiagramEntity diagEntity = new DiagramEntity(scriptset, entity.EntityID, 10, 10);
 			FindBlankSpace(diagEntity, entity.Name);
-			if (entities.ContainsKey(entity.EntityID))
-				entities[entity.EntityID].Dispose();
-			entities[entity.EntityID] = diagEntity;
+			PutEntity(diagEntity);
 			HasChanges = true;
 			SelectObject(diagEntity);
 		}
@@ -1640,9 +1645,7 @@ namespace MyNovel
 			{
 				DiagramEntity diagEntity = new DiagramEntity(scriptset, entity.EntityID, 10, 10);
 				FindBlankSpace(diagEntity, entity.Name);
-				if (entities.ContainsKey(entity.EntityID))
-					entities[entity.EntityID].Dispose();
-				entities[entity.EntityID] = diagEntity;
+				PutEntity(diagEntity);
 				Refresh();
 				HasChanges = true;
 				SelectObject(diagEntity);
