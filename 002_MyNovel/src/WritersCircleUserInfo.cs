@@ -15,8 +15,6 @@ namespace MyNovel
 {
 	public partial class WritersCircleUserInfo : XtraForm
 	{
-		private bool lastApplySucceeded;
-
 		public WritersCircleUserInfo()
 		{
 			InitializeComponent();
@@ -139,8 +137,7 @@ namespace MyNovel
 
 		private void okButton_Click(object sender, EventArgs e)
 		{
-			Apply();
-			if (!lastApplySucceeded)
+			if (!Apply())
 				return;
 			// Setting DialogResult closes the modal form after the upload dialog has returned.
 			this.DialogResult = DialogResult.OK;
@@ -151,9 +148,11 @@ namespace MyNovel
 			Apply();
 		}
 
-		private void Apply()
+		/// <summary>
+		/// True when the changes were sent: there was a connection and the upload wasn't cancelled.
+		/// </summary>
+		private bool Apply()
 		{
-            lastApplySucceeded = false;
             using (ContactingWritersCircle contactor = new ContactingWritersCircle())
             {
                 if (InternetConnectionTester.TestInternetConnection(this))
@@ -166,9 +165,10 @@ namespace MyNovel
                     contactor.ChangeImage(personalImage.Image);
 
                     contactor.ShowDialog(this);
-                    lastApplySucceeded = !contactor.Cancelled;
+                    return !contactor.Cancelled;
                 }
             }
+            return false;
 		}
 
 		private void WritersCircleUserInfo_Load(object sender, EventArgs e)
