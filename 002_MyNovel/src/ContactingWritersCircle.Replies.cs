@@ -1,8 +1,8 @@
 /*
  * Collects the replies of the service calls and closes the dialog once no call is outstanding.
  * Every completion handler follows one pattern. It reads the call number back from the user state
- * and stores the reply in resultMap, unless the call was cancelled, in which case it sets the
- * shared cancelled flag instead. In both cases it removes the number from activeCalls. A polling
+ * and stores the reply in resultMap, unless the call was cancelled or failed, in which case it
+ * sets the shared cancelled flag instead. In both cases it removes the number from activeCalls. A polling
  * timer, enabled only once the dialog is shown, closes the form when that list is empty. The
  * cancel button asks all running calls to stop, so that their handlers empty the list.
  */
@@ -26,7 +26,7 @@ namespace MyNovel
             // the timer and the button therefore touch resultMap and activeCalls from one thread,
             // without locks.
             int call = (int)e.UserState;
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
                 resultMap[call] = e.Result;
             else
                 cancelled = true;
@@ -38,7 +38,7 @@ namespace MyNovel
         private void theWritersCircle_GetThreadsCompleted(object sender, MyNovel.WritersCircleInterface.GetThreadsCompletedEventArgs e)
         {
             int call = (int)e.UserState;
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
                 resultMap[call] = e.Result;
             else
                 cancelled = true;
@@ -48,7 +48,7 @@ namespace MyNovel
         private void theWritersCircle_GetThreadCountCompleted(object sender, MyNovel.WritersCircleInterface.GetThreadCountCompletedEventArgs e)
         {
             int call = (int)e.UserState;
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
                 resultMap[call] = e.Result;
             else
                 cancelled = true;
@@ -58,7 +58,7 @@ namespace MyNovel
         private void theWritersCircle_GetThreadCompleted(object sender, MyNovel.WritersCircleInterface.GetThreadCompletedEventArgs e)
         {
             int call = (int)e.UserState;
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
                 resultMap[call] = e.Result;
             else
                 cancelled = true;
@@ -68,7 +68,7 @@ namespace MyNovel
         private void theWritersCircle_GetMessagesCompleted(object sender, MyNovel.WritersCircleInterface.GetMessagesCompletedEventArgs e)
         {
             int call = (int)e.UserState;
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
                 resultMap[call] = e.Result;
             else
                 cancelled = true;
@@ -78,7 +78,7 @@ namespace MyNovel
         private void theWritersCircle_GetMessageCountCompleted(object sender, MyNovel.WritersCircleInterface.GetMessageCountCompletedEventArgs e)
         {
             int call = (int)e.UserState;
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
                 resultMap[call] = e.Result;
             else
                 cancelled = true;
@@ -88,7 +88,7 @@ namespace MyNovel
         private void theWritersCircle_GetLatestThreadCompleted(object sender, MyNovel.WritersCircleInterface.GetLatestThreadCompletedEventArgs e)
         {
             int call = (int)e.UserState;
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
                 resultMap[call] = e.Result;
             else
                 cancelled = true;
@@ -102,7 +102,7 @@ namespace MyNovel
         private void theWritersCircle_GetCountriesCompleted(object sender, MyNovel.WritersCircleInterface.GetCountriesCompletedEventArgs e)
         {
             int call = (int)e.UserState;
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
                 resultMap[call] = e.Result;
             else
                 cancelled = true;
@@ -112,7 +112,7 @@ namespace MyNovel
         private void theWritersCircle_GetAuthorInfoCompleted(object sender, MyNovel.WritersCircleInterface.GetAuthorInfoCompletedEventArgs e)
         {
             int call = (int)e.UserState;
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
                 resultMap[call] = e.Result;
             else
                 cancelled = true;
@@ -122,7 +122,7 @@ namespace MyNovel
         private void theWritersCircle_GetAuthorImageCompleted(object sender, MyNovel.WritersCircleInterface.GetAuthorImageCompletedEventArgs e)
         {
             int call = (int)e.UserState;
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
                 resultMap[call] = e.Result;
             else
                 cancelled = true;
@@ -132,7 +132,7 @@ namespace MyNovel
         private void theWritersCircle_CreateThreadCompleted(object sender, MyNovel.WritersCircleInterface.CreateThreadCompletedEventArgs e)
         {
             int call = (int)e.UserState;
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
                 resultMap[call] = e.Result;
             else
                 cancelled = true;
@@ -142,7 +142,7 @@ namespace MyNovel
         private void theWritersCircle_CreateMessageCompleted(object sender, MyNovel.WritersCircleInterface.CreateMessageCompletedEventArgs e)
         {
             int call = (int)e.UserState;
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
                 resultMap[call] = e.Result;
             else
                 cancelled = true;
@@ -156,7 +156,7 @@ namespace MyNovel
         private void theWritersCircle_CheckLoginCombinationCompleted(object sender, MyNovel.WritersCircleInterface.CheckLoginCombinationCompletedEventArgs e)
         {
             int call = (int)e.UserState;
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
                 resultMap[call] = e.Result;
             else
                 cancelled = true;
@@ -166,7 +166,7 @@ namespace MyNovel
         private void theWritersCircle_ChangeUserInfoCompleted(object sender, MyNovel.WritersCircleInterface.ChangeUserInfoCompletedEventArgs e)
         {
             int call = (int)e.UserState;
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
                 resultMap[call] = e.Result;
             else
                 cancelled = true;
@@ -180,7 +180,7 @@ namespace MyNovel
         private void theWritersCircle_ChangeUserImageCompleted(object sender, MyNovel.WritersCircleInterface.ChangeUserImageCompletedEventArgs e)
         {
             int call = (int)e.UserState;
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
                 resultMap[call] = e.Result;
             else
                 cancelled = true;
@@ -190,7 +190,7 @@ namespace MyNovel
         private void theWritersCircle_ChangeLocationCompleted(object sender, MyNovel.WritersCircleInterface.ChangeLocationCompletedEventArgs e)
         {
             int call = (int)e.UserState;
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
                 resultMap[call] = e.Result;
             else
                 cancelled = true;
@@ -200,7 +200,7 @@ namespace MyNovel
         private void theWritersCircle_ChangeFeaturedCompleted(object sender, MyNovel.WritersCircleInterface.ChangeFeaturedCompletedEventArgs e)
         {
             int call = (int)e.UserState;
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
                 resultMap[call] = e.Result;
             else
                 cancelled = true;

@@ -22,7 +22,7 @@ namespace MyNovel
         /// </summary>
         internal int currentCall = 0;
         /// <summary>
-        /// Replies keyed by call number. A cancelled call never gets an entry.
+        /// Replies keyed by call number. A cancelled or failed call never gets an entry.
         /// </summary>
         internal Dictionary<int, object> resultMap = new Dictionary<int, object>();
         /// <summary>
@@ -31,8 +31,8 @@ namespace MyNovel
         /// </summary>
         internal List<int> activeCalls = new List<int>();
         /// <summary>
-        /// Set by any completion handler that sees a cancelled call, and never cleared, so one
-        /// cancelled call marks the whole dialog as cancelled.
+        /// Set by any completion handler that sees a cancelled or failed call, and never cleared, so
+        /// one such call marks the whole dialog as cancelled.
         /// </summary>
         internal bool cancelled = false;
         public bool Cancelled { get { return cancelled; } }

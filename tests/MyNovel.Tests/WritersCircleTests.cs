@@ -73,6 +73,20 @@ namespace MyNovel.Tests
         }
 
         [Fact]
+        public void ACallTheServerNeverAnswersClosesTheDialogAsCancelled()
+        {
+            // As when the server can't be reached: the callers then take the cancelled path.
+            server.Stop();
+            using (ContactingWritersCircle contactor = new ContactingWritersCircle())
+            {
+                int call = contactor.CheckLoginCombination("bob", "secret2");
+                contactor.ShowDialog();
+                Assert.True(contactor.Cancelled);
+                Assert.Null(contactor.GetResult<uint?>(call));
+            }
+        }
+
+        [Fact]
         public void CreatedThreadsAreListedForTheirAuthorNewestFirst()
         {
             // One thread a dialog, as WritersCircleSubmit sends it.
