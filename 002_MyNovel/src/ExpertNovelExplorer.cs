@@ -1120,8 +1120,8 @@ namespace MyNovel
         /// Decides what dropping draggingNode on targetNode does. An item dropped on an item of the
         /// same kind (for entities, the same type) goes beside it. An item dropped on a folder in
         /// its own category, root included, goes into it. A folder dropped on a folder in the same
-        /// category goes into it, or beside it while Shift is held. Every other pairing, such as a
-        /// folder onto an item or a character onto the events root, gives None.
+        /// category goes into it, or beside it while Shift is held unless it is the root. Every other
+        /// pairing, such as a folder onto an item or a character onto the events root, gives None.
         /// </summary>
         private DragType GetDragType(TreeListNode targetNode)
         {
@@ -1154,8 +1154,9 @@ namespace MyNovel
                 else if (draggingNode.Tag is Folder)
                 {
                     // Shift is read live, so holding or releasing it during the drag switches
-                    // between into and beside.
-                    DragType dragInto = (Control.ModifierKeys & Keys.Shift) == Keys.Shift ? DragType.MoveWithinFolder : DragType.MoveIntoFolder;
+                    // between into and beside. A category root has nothing beside it in its
+                    // category, so a folder always goes into it.
+                    DragType dragInto = (Control.ModifierKeys & Keys.Shift) == Keys.Shift && targetNode.ParentNode != null ? DragType.MoveWithinFolder : DragType.MoveIntoFolder;
                     if (draggingNode.HasAsParent(chaptersNode))
                         result = targetNode.HasAsParent(chaptersNode) || chaptersNode == targetNode ? dragInto : DragType.None;
                     else if (draggingNode.HasAsParent(diagramsNode))

@@ -1,6 +1,8 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
@@ -58,6 +60,52 @@ namespace MyNovel.Tests
                              new[] { arrival.TreePath, storm.TreePath, calm.TreePath });
                 Assert.Equal(new[] { 2, 0, 1 }, new[] { arrival.ChapterNumber, storm.ChapterNumber, calm.ChapterNumber });
             }
+        }
+
+        [Fact]
+        public void AFolderDroppedOnItsCategoryWithShiftHeldStaysInThatCategory()
+        {
+            Scriptset scriptset = new Scriptset();
+            string drafts = Guid.NewGuid() + "¦Drafts", old = Guid.NewGuid() + "¦Old";
+            Scriptset.ChapterRow storm = scriptset.Chapter.AddChapterRow(0, "Storm", "", "", 0, drafts + "¬" + old, 0, -1, -1, 0);
+            using (Form form = new Form())
+            using (ExpertNovelExplorer explorer = new ExpertNovelExplorer { Dock = DockStyle.Fill })
+            {
+                form.Controls.Add(explorer);
+                TreeListNode chapters = explorer.AllTreeNodes.First();
+                TreeListNode oldNode = Place(explorer, chapters, "Storm", storm.TreePath, storm).ParentNode;
+                TreeList tree = chapters.TreeList;
+                tree.FocusedNodeChanged -= (FocusedNodeChangedEventHandler)Delegate.CreateDelegate(
+                    typeof(FocusedNodeChangedEventHandler), explorer, "expertTree_FocusedNodeChanged");
+                form.Show();
+
+                // The folder "Old" is dragged out of "Drafts" and dropped on the Chapters row while
+                // Shift is held, as the tree raises its drag events.
+                Point onChapters = Enumerable.Range(0, tree.Height).Select(y => new Point(tree.Width / 2, y)).First(p => tree.CalcHitInfo(p).Node == chapters);
+                Cursor.Position = tree.PointToScreen(onChapters);
+                byte[] keys = HeldKeys();
+                keys[(int)Keys.ShiftKey] = 0x80;
+                try
+                {
+                    typeof(ExpertNovelExplorer).GetMethod("expertTree_BeforeDragNode", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(explorer, new object[] { tree, new BeforeDragNodeEventArgs(oldNode) });
+                    typeof(ExpertNovelExplorer).GetMethod("expertTree_DragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(explorer, new object[] { tree,
+                        new DragEventArgs(new DataObject(oldNode), 4, Cursor.Position.X, Cursor.Position.Y, DragDropEffects.Move, DragDropEffects.Move) });
+                }
+                finally
+                {
+                    keys[(int)Keys.ShiftKey] = 0;
+                }
+                Assert.Same(chapters, oldNode.ParentNode);
+                Assert.Equal(old, storm.TreePath);
+            }
+        }
+
+        // Mono's table of the keys held down, from which Control.ModifierKeys is read.
+        private static byte[] HeldKeys()
+        {
+            object driver = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetField("driver", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            object keyboard = driver.GetType().GetField("Keyboard", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance).GetValue(driver);
+            return (byte[])keyboard.GetType().GetField("key_state_table", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(keyboard);
         }
 
         [Fact]
