@@ -29,6 +29,19 @@ namespace MyNovel.Tests
             return typeof(ExpertNovelExplorer).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(explorer);
         }
 
+        // Runs one of the explorer's event handlers, as its button or the tree raises it.
+        private static void Handle(ExpertNovelExplorer explorer, string handler, object sender = null, EventArgs e = null)
+        {
+            typeof(ExpertNovelExplorer).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(explorer, new object[] { sender, e });
+        }
+
+        // The tree's own focus handler opens the focused item in MainForm, so it is taken off.
+        private static void OpenNothingOnFocus(ExpertNovelExplorer explorer, TreeList tree)
+        {
+            tree.FocusedNodeChanged -= (FocusedNodeChangedEventHandler)Delegate.CreateDelegate(
+                typeof(FocusedNodeChangedEventHandler), explorer, "expertTree_FocusedNodeChanged");
+        }
+
         [Fact]
         public void FolderPathsBuildSharedFoldersAndAreWrittenBackAfterAMoveAndARename()
         {
@@ -75,21 +88,20 @@ namespace MyNovel.Tests
                 TreeListNode chapters = explorer.AllTreeNodes.First();
                 TreeListNode oldNode = Place(explorer, chapters, "Storm", storm.TreePath, storm).ParentNode;
                 TreeList tree = chapters.TreeList;
-                tree.FocusedNodeChanged -= (FocusedNodeChangedEventHandler)Delegate.CreateDelegate(
-                    typeof(FocusedNodeChangedEventHandler), explorer, "expertTree_FocusedNodeChanged");
+                OpenNothingOnFocus(explorer, tree);
                 form.Show();
 
                 // The folder "Old" is dragged out of "Drafts" and dropped on the Chapters row while
                 // Shift is held, as the tree raises its drag events.
                 Point onChapters = Enumerable.Range(0, tree.Height).Select(y => new Point(tree.Width / 2, y)).First(p => tree.CalcHitInfo(p).Node == chapters);
-                Cursor.Position = tree.PointToScreen(onChapters);
+                Point screen = tree.PointToScreen(onChapters);
+                Cursor.Position = screen;
                 byte[] keys = HeldKeys();
                 keys[(int)Keys.ShiftKey] = 0x80;
                 try
                 {
-                    typeof(ExpertNovelExplorer).GetMethod("expertTree_BeforeDragNode", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(explorer, new object[] { tree, new BeforeDragNodeEventArgs(oldNode) });
-                    typeof(ExpertNovelExplorer).GetMethod("expertTree_DragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(explorer, new object[] { tree,
-                        new DragEventArgs(new DataObject(oldNode), 4, Cursor.Position.X, Cursor.Position.Y, DragDropEffects.Move, DragDropEffects.Move) });
+                    Handle(explorer, "expertTree_BeforeDragNode", tree, new BeforeDragNodeEventArgs(oldNode));
+                    Handle(explorer, "expertTree_DragDrop", tree, new DragEventArgs(new DataObject(oldNode), 4, screen.X, screen.Y, DragDropEffects.Move, DragDropEffects.Move));
                 }
                 finally
                 {
@@ -118,16 +130,14 @@ namespace MyNovel.Tests
             {
                 TreeListNode chapters = explorer.AllTreeNodes.First();
                 Place(explorer, chapters, "Storm", storm.TreePath, storm);
-                // The tree's own focus handler opens the focused item in MainForm, so it is taken
-                // off; the folder commands then run as their buttons do.
-                chapters.TreeList.FocusedNodeChanged -= (FocusedNodeChangedEventHandler)Delegate.CreateDelegate(
-                    typeof(FocusedNodeChangedEventHandler), explorer, "expertTree_FocusedNodeChanged");
+                // The folder commands run as their buttons do.
+                OpenNothingOnFocus(explorer, chapters.TreeList);
                 chapters.TreeList.FocusedNode = chapters;
-                typeof(ExpertNovelExplorer).GetMethod("createFolder_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(explorer, new object[] { null, null });
+                Handle(explorer, "createFolder_ItemClick");
                 TreeListNode folder = chapters.TreeList.FocusedNode;
                 Assert.Same(chapters, folder.ParentNode);
 
-                typeof(ExpertNovelExplorer).GetMethod("deleteFolder_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(explorer, new object[] { null, null });
+                Handle(explorer, "deleteFolder_ItemClick");
                 Assert.DoesNotContain(folder, explorer.AllTreeNodes);
                 explorer.UpdatePathsAndOrders();
                 Assert.Equal(drafts, storm.TreePath);
@@ -164,7 +174,7 @@ namespace MyNovel.Tests
 
                 // Releasing "Show relationships" hides the shortcuts and nothing else.
                 ((BarButtonItem)Member(explorer, "showRelationships")).Down = false;
-                typeof(ExpertNovelExplorer).GetMethod("showRelationships_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(explorer, new object[] { null, null });
+                Handle(explorer, "showRelationships_ItemClick");
                 Assert.Equal(new[] { false, true }, new[] { shortcut.Visible, chapterNode.Visible });
             }
         }
